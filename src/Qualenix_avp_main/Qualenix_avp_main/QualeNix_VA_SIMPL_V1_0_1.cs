@@ -985,10 +985,5 @@ namespace UserModule_QUABENOR
             return this;
         }
 
-        Crestron.Logos.SplusObjects.AnalogInput CMDZONEVOLUME;
-        Crestron.Logos.SplusObjects.AnalogInput CMDZONEBASS;
-        Crestron.Logos.SplusObjects.AnalogInput CMDZONETREBBLE;
-        Crestron.Logos.SplusObjects.AnalogInput CMDZONELIPSYNC;
-        Crestron.Logos.SplusObjects.StringInput DEBUGINPUT;
     }
 }

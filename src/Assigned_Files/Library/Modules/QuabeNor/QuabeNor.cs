@@ -107,23 +107,23 @@ namespace UserModule_QUABENOR
                 __context__.SourceCodeLine = 466;
                 ZONELIST [ (int) ( I ) ] . SSPEAKERTYPE = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 467;
-                ZONELIST [ (int) ( I ) ] . SVOLUME = (ushort) ( 0 ) ; 
+                ZONELIST [ (int) ( I ) ] . SVOLUME = (short) ( 0 ) ; 
                 __context__.SourceCodeLine = 468;
-                ZONELIST [ (int) ( I ) ] . SDELAY = (ushort) ( 0 ) ; 
+                ZONELIST [ (int) ( I ) ] . SDELAY = (short) ( 0 ) ; 
                 __context__.SourceCodeLine = 469;
-                ZONELIST [ (int) ( I ) ] . SEQISON = (ushort) ( 0 ) ; 
+                ZONELIST [ (int) ( I ) ] . SEQISON = (short) ( 0 ) ; 
                 __context__.SourceCodeLine = 470;
-                ZONELIST [ (int) ( I ) ] . SLIPSYNC = (ushort) ( 0 ) ; 
+                ZONELIST [ (int) ( I ) ] . SLIPSYNC = (short) ( 0 ) ; 
                 __context__.SourceCodeLine = 471;
-                ZONELIST [ (int) ( I ) ] . SMODE = (ushort) ( 0 ) ; 
+                ZONELIST [ (int) ( I ) ] . SMODE = (short) ( 0 ) ; 
                 __context__.SourceCodeLine = 472;
-                ZONELIST [ (int) ( I ) ] . SMUTED = (ushort) ( 0 ) ; 
+                ZONELIST [ (int) ( I ) ] . SMUTED = (short) ( 0 ) ; 
                 __context__.SourceCodeLine = 473;
-                ZONELIST [ (int) ( I ) ] . SAVTYPE = (ushort) ( 0 ) ; 
+                ZONELIST [ (int) ( I ) ] . SAVTYPE = (short) ( 0 ) ; 
                 __context__.SourceCodeLine = 474;
-                ZONELIST [ (int) ( I ) ] . SBASS = (ushort) ( 0 ) ; 
+                ZONELIST [ (int) ( I ) ] . SBASS = (short) ( 0 ) ; 
                 __context__.SourceCodeLine = 475;
-                ZONELIST [ (int) ( I ) ] . STREBLE = (ushort) ( 0 ) ; 
+                ZONELIST [ (int) ( I ) ] . STREBLE = (short) ( 0 ) ; 
                 __context__.SourceCodeLine = 461;
                 } 
             
