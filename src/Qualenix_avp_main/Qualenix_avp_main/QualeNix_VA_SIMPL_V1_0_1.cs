@@ -908,7 +908,7 @@ namespace UserModule_QUABENOR
             {
                 var tempctx = SplusThreadStartCode(args);
                 tempctx.SourceCodeLine = 1403;
-                SENDZONECMD(tempctx, "ssp.mute.toggle");
+                SENDCMD(tempctx, "ssp.mute.toggle");
             }
             catch (Exception e)
             {
@@ -929,7 +929,7 @@ namespace UserModule_QUABENOR
             {
                 var tempctx = SplusThreadStartCode(args);
                 tempctx.SourceCodeLine = 1404;
-                SENDZONECMD(tempctx, "ssp.dim.toggle");
+                SENDCMD(tempctx, "ssp.dim.toggle");
             }
             catch (Exception e)
             {
@@ -950,7 +950,7 @@ namespace UserModule_QUABENOR
             {
                 var tempctx = SplusThreadStartCode(args);
                 tempctx.SourceCodeLine = 1405;
-                SENDZONECMD(tempctx, "ssp.loudness.toggle");
+                SENDCMD(tempctx, "ssp.loudness.toggle");
             }
             catch (Exception e)
             {
@@ -971,7 +971,7 @@ namespace UserModule_QUABENOR
             {
                 var tempctx = SplusThreadStartCode(args);
                 tempctx.SourceCodeLine = 1406;
-                SENDZONECMD(tempctx, "ssp.cinemaeq.toggle");
+                SENDCMD(tempctx, "ssp.cinemaeq.toggle");
             }
             catch (Exception e)
             {
