@@ -736,7 +736,7 @@ private object ENABLEMODULE_OnPush_0 (  Object __EventInfo__ )
         
         
         __context__.SourceCodeLine = 1332;
-        SOCKETCODE = (short) ( Functions.SocketConnectClient( CLIENT , IPADRESS , (ushort)( 23 ), (ushort)( 1 )) ) ; 
+        SOCKETCODE = (short) ( Functions.SocketConnectClient( CLIENT , IPADRESS , (ushort)( 23 ), (ushort)( RECONNECT.Value )) ) ; 
         __context__.SourceCodeLine = 1333;
         if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( !(SOCKETCODE == 0) ))  ) ) 
             {
