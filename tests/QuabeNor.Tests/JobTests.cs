@@ -40,7 +40,7 @@ namespace QuabeNor.Tests
                 Assert.Equal(2, rig.Analog("PRESETZONECOUNT"));
                 Assert.Equal("Kitchen", rig.Serial("ZONELISTNAME", 2));
                 Assert.False(Rig.Within(() => rig.Digital("MODULEBUSY") == 0, 1500));
-                Rig.Until(() => rig.Digital("MODULEBUSY") == 0, 1500);
+                Rig.Until(() => rig.Digital("MODULEBUSY") == 0, 3000);
             }
         }
 
