@@ -20,7 +20,7 @@ namespace Crestron.Logos.SplusObjects
         readonly int maxLength;
 
         public CrestronString(CrestronStringEncoding encoding, int maxLength, SplusObject owner) { this.maxLength = maxLength; }
-        CrestronString(string value) { text = value ?? ""; }
+        CrestronString(string value) { text = value; }
 
         // The text as SIMPL+ keeps it: cut to the declared length, without telling anybody.
         internal string Text
@@ -29,7 +29,7 @@ namespace Crestron.Logos.SplusObjects
             set { text = maxLength > 0 && value.Length > maxLength ? value.Substring(0, maxLength) : value; }
         }
 
-        public virtual void UpdateValue(CrestronString value) { Text = value == null ? "" : value.Text; }
+        public virtual void UpdateValue(CrestronString value) { Text = value.Text; }
 
         public static implicit operator CrestronString(string value) { return new CrestronString(value); }
         public static CrestronString operator +(CrestronString a, CrestronString b) { return new CrestronString(a.Text + b.Text); }
