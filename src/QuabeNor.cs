@@ -426,7 +426,7 @@ namespace UserModule_QUABENOR
                                     if ( Functions.TestForTrue  ( ( Functions.FindNoCase( "mode" , TOPROCESS ))  ) ) 
                                         { 
                                         __context__.SourceCodeLine = 980;
-                                        if ( Functions.TestForTrue  ( ( ZONEINPRESET)  ) ) 
+                                        if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue ( ZONEINPRESET ) && Functions.TestForTrue ( Functions.BoolToInt (ZONEINPRESET == PRESETZONESEL) )) )  ) ) 
                                             {
                                             __context__.SourceCodeLine = 981;
                                             SPHERAUDIOISON  .Value = (ushort) ( ZONEDATA ) ; 

@@ -270,6 +270,10 @@ namespace QuabeNor.Tests
             {
                 rig.Connect();
                 rig.Sync();
+                rig.Handled("ssp.zones.mode.[2, 0]");
+                Assert.Equal(1, rig.Digital("SPHERAUDIOISON"));
+                rig.Handled("ssp.zones.mode.[1, 0]");
+                Assert.Equal(0, rig.Digital("SPHERAUDIOISON"));
                 rig.Set("PRESETZONESELECT", 2);
                 Assert.Equal(-35, rig.Analog("CURRENTZONEVOLUME"));
                 Assert.Equal(1, rig.Digital("ZONEISMUTED"));
