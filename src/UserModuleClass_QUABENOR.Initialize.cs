@@ -6,13 +6,6 @@ using Crestron.SimplSharp.Reflection;
 using Crestron.SimplSharp.CrestronSockets;
 using Crestron.Logos.SplusLibrary;
 
-
-using Crestron.Logos.SplusLibrary;
-using Crestron.Logos.SplusObjects;
-using Crestron.SimplSharp;
-using Crestron.SimplSharp.CrestronIO;
-using Crestron.SimplSharp.CrestronSockets;
-
 namespace UserModule_QUABENOR
 {
     public partial class UserModuleClass_QUABENOR : Crestron.Logos.SplusObjects.SplusObject
@@ -70,116 +63,116 @@ namespace UserModule_QUABENOR
             }
             
             
-            ENABLEMODULE = new Crestron.Logos.SplusObjects.DigitalInput( 0, this );
-            m_DigitalInputList.Add( 0, ENABLEMODULE );
+            ENABLEMODULE = new Crestron.Logos.SplusObjects.DigitalInput( ENABLEMODULE__DigitalInput__, this );
+            m_DigitalInputList.Add( ENABLEMODULE__DigitalInput__, ENABLEMODULE );
             
-            CMDPOWERTOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( 1, this );
-            m_DigitalInputList.Add( 1, CMDPOWERTOGGLE );
+            CMDPOWERTOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( CMDPOWERTOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDPOWERTOGGLE__DigitalInput__, CMDPOWERTOGGLE );
             
-            CMDPOWERON = new Crestron.Logos.SplusObjects.DigitalInput( 2, this );
-            m_DigitalInputList.Add( 2, CMDPOWERON );
+            CMDPOWERON = new Crestron.Logos.SplusObjects.DigitalInput( CMDPOWERON__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDPOWERON__DigitalInput__, CMDPOWERON );
             
-            CMDPOWEROFF = new Crestron.Logos.SplusObjects.DigitalInput( 3, this );
-            m_DigitalInputList.Add( 3, CMDPOWEROFF );
+            CMDPOWEROFF = new Crestron.Logos.SplusObjects.DigitalInput( CMDPOWEROFF__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDPOWEROFF__DigitalInput__, CMDPOWEROFF );
             
-            CMDRESET = new Crestron.Logos.SplusObjects.DigitalInput( 4, this );
-            m_DigitalInputList.Add( 4, CMDRESET );
+            CMDRESET = new Crestron.Logos.SplusObjects.DigitalInput( CMDRESET__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDRESET__DigitalInput__, CMDRESET );
             
-            CMDMUTE = new Crestron.Logos.SplusObjects.DigitalInput( 5, this );
-            m_DigitalInputList.Add( 5, CMDMUTE );
+            CMDMUTE = new Crestron.Logos.SplusObjects.DigitalInput( CMDMUTE__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDMUTE__DigitalInput__, CMDMUTE );
             
-            CMDUNMUTE = new Crestron.Logos.SplusObjects.DigitalInput( 6, this );
-            m_DigitalInputList.Add( 6, CMDUNMUTE );
+            CMDUNMUTE = new Crestron.Logos.SplusObjects.DigitalInput( CMDUNMUTE__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDUNMUTE__DigitalInput__, CMDUNMUTE );
             
-            CMDDIMON = new Crestron.Logos.SplusObjects.DigitalInput( 7, this );
-            m_DigitalInputList.Add( 7, CMDDIMON );
+            CMDDIMON = new Crestron.Logos.SplusObjects.DigitalInput( CMDDIMON__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDDIMON__DigitalInput__, CMDDIMON );
             
-            CMDDIMOFF = new Crestron.Logos.SplusObjects.DigitalInput( 8, this );
-            m_DigitalInputList.Add( 8, CMDDIMOFF );
+            CMDDIMOFF = new Crestron.Logos.SplusObjects.DigitalInput( CMDDIMOFF__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDDIMOFF__DigitalInput__, CMDDIMOFF );
             
-            CMDCINEMAEQON = new Crestron.Logos.SplusObjects.DigitalInput( 9, this );
-            m_DigitalInputList.Add( 9, CMDCINEMAEQON );
+            CMDCINEMAEQON = new Crestron.Logos.SplusObjects.DigitalInput( CMDCINEMAEQON__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDCINEMAEQON__DigitalInput__, CMDCINEMAEQON );
             
-            CMDCINEMAEQOFF = new Crestron.Logos.SplusObjects.DigitalInput( 10, this );
-            m_DigitalInputList.Add( 10, CMDCINEMAEQOFF );
+            CMDCINEMAEQOFF = new Crestron.Logos.SplusObjects.DigitalInput( CMDCINEMAEQOFF__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDCINEMAEQOFF__DigitalInput__, CMDCINEMAEQOFF );
             
-            CMDLOUDNESSON = new Crestron.Logos.SplusObjects.DigitalInput( 11, this );
-            m_DigitalInputList.Add( 11, CMDLOUDNESSON );
+            CMDLOUDNESSON = new Crestron.Logos.SplusObjects.DigitalInput( CMDLOUDNESSON__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDLOUDNESSON__DigitalInput__, CMDLOUDNESSON );
             
-            CMDLOUDNESSOFF = new Crestron.Logos.SplusObjects.DigitalInput( 12, this );
-            m_DigitalInputList.Add( 12, CMDLOUDNESSOFF );
+            CMDLOUDNESSOFF = new Crestron.Logos.SplusObjects.DigitalInput( CMDLOUDNESSOFF__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDLOUDNESSOFF__DigitalInput__, CMDLOUDNESSOFF );
             
-            CMDBASSUP = new Crestron.Logos.SplusObjects.DigitalInput( 13, this );
-            m_DigitalInputList.Add( 13, CMDBASSUP );
+            CMDBASSUP = new Crestron.Logos.SplusObjects.DigitalInput( CMDBASSUP__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDBASSUP__DigitalInput__, CMDBASSUP );
             
-            CMDBASSDOWN = new Crestron.Logos.SplusObjects.DigitalInput( 14, this );
-            m_DigitalInputList.Add( 14, CMDBASSDOWN );
+            CMDBASSDOWN = new Crestron.Logos.SplusObjects.DigitalInput( CMDBASSDOWN__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDBASSDOWN__DigitalInput__, CMDBASSDOWN );
             
-            CMDTREBLEUP = new Crestron.Logos.SplusObjects.DigitalInput( 15, this );
-            m_DigitalInputList.Add( 15, CMDTREBLEUP );
+            CMDTREBLEUP = new Crestron.Logos.SplusObjects.DigitalInput( CMDTREBLEUP__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDTREBLEUP__DigitalInput__, CMDTREBLEUP );
             
-            CMDTREBLEDOWN = new Crestron.Logos.SplusObjects.DigitalInput( 16, this );
-            m_DigitalInputList.Add( 16, CMDTREBLEDOWN );
+            CMDTREBLEDOWN = new Crestron.Logos.SplusObjects.DigitalInput( CMDTREBLEDOWN__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDTREBLEDOWN__DigitalInput__, CMDTREBLEDOWN );
             
-            CMDCENTERUP = new Crestron.Logos.SplusObjects.DigitalInput( 17, this );
-            m_DigitalInputList.Add( 17, CMDCENTERUP );
+            CMDCENTERUP = new Crestron.Logos.SplusObjects.DigitalInput( CMDCENTERUP__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDCENTERUP__DigitalInput__, CMDCENTERUP );
             
-            CMDCENTERDOWN = new Crestron.Logos.SplusObjects.DigitalInput( 18, this );
-            m_DigitalInputList.Add( 18, CMDCENTERDOWN );
+            CMDCENTERDOWN = new Crestron.Logos.SplusObjects.DigitalInput( CMDCENTERDOWN__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDCENTERDOWN__DigitalInput__, CMDCENTERDOWN );
             
-            CMDSURROUNDUP = new Crestron.Logos.SplusObjects.DigitalInput( 19, this );
-            m_DigitalInputList.Add( 19, CMDSURROUNDUP );
+            CMDSURROUNDUP = new Crestron.Logos.SplusObjects.DigitalInput( CMDSURROUNDUP__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDSURROUNDUP__DigitalInput__, CMDSURROUNDUP );
             
-            CMDSURROUNDDOWN = new Crestron.Logos.SplusObjects.DigitalInput( 20, this );
-            m_DigitalInputList.Add( 20, CMDSURROUNDDOWN );
+            CMDSURROUNDDOWN = new Crestron.Logos.SplusObjects.DigitalInput( CMDSURROUNDDOWN__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDSURROUNDDOWN__DigitalInput__, CMDSURROUNDDOWN );
             
-            CMDSUBUP = new Crestron.Logos.SplusObjects.DigitalInput( 21, this );
-            m_DigitalInputList.Add( 21, CMDSUBUP );
+            CMDSUBUP = new Crestron.Logos.SplusObjects.DigitalInput( CMDSUBUP__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDSUBUP__DigitalInput__, CMDSUBUP );
             
-            CMDSUBDOWN = new Crestron.Logos.SplusObjects.DigitalInput( 22, this );
-            m_DigitalInputList.Add( 22, CMDSUBDOWN );
+            CMDSUBDOWN = new Crestron.Logos.SplusObjects.DigitalInput( CMDSUBDOWN__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDSUBDOWN__DigitalInput__, CMDSUBDOWN );
             
-            CMDLIPSYNCUP = new Crestron.Logos.SplusObjects.DigitalInput( 23, this );
-            m_DigitalInputList.Add( 23, CMDLIPSYNCUP );
+            CMDLIPSYNCUP = new Crestron.Logos.SplusObjects.DigitalInput( CMDLIPSYNCUP__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDLIPSYNCUP__DigitalInput__, CMDLIPSYNCUP );
             
-            CMDLIPSYNCDOWN = new Crestron.Logos.SplusObjects.DigitalInput( 24, this );
-            m_DigitalInputList.Add( 24, CMDLIPSYNCDOWN );
+            CMDLIPSYNCDOWN = new Crestron.Logos.SplusObjects.DigitalInput( CMDLIPSYNCDOWN__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDLIPSYNCDOWN__DigitalInput__, CMDLIPSYNCDOWN );
             
-            CMDVOLUMEUP = new Crestron.Logos.SplusObjects.DigitalInput( 25, this );
-            m_DigitalInputList.Add( 25, CMDVOLUMEUP );
+            CMDVOLUMEUP = new Crestron.Logos.SplusObjects.DigitalInput( CMDVOLUMEUP__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDVOLUMEUP__DigitalInput__, CMDVOLUMEUP );
             
-            CMDVOLUMEDOWN = new Crestron.Logos.SplusObjects.DigitalInput( 26, this );
-            m_DigitalInputList.Add( 26, CMDVOLUMEDOWN );
+            CMDVOLUMEDOWN = new Crestron.Logos.SplusObjects.DigitalInput( CMDVOLUMEDOWN__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDVOLUMEDOWN__DigitalInput__, CMDVOLUMEDOWN );
             
-            CMDMUTETOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( 27, this );
-            m_DigitalInputList.Add( 27, CMDMUTETOGGLE );
+            CMDMUTETOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( CMDMUTETOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDMUTETOGGLE__DigitalInput__, CMDMUTETOGGLE );
             
-            CMDDIMTOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( 28, this );
-            m_DigitalInputList.Add( 28, CMDDIMTOGGLE );
+            CMDDIMTOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( CMDDIMTOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDDIMTOGGLE__DigitalInput__, CMDDIMTOGGLE );
             
-            CMDLOUDNESSTOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( 29, this );
-            m_DigitalInputList.Add( 29, CMDLOUDNESSTOGGLE );
+            CMDLOUDNESSTOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( CMDLOUDNESSTOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDLOUDNESSTOGGLE__DigitalInput__, CMDLOUDNESSTOGGLE );
             
-            CMDCINEMAEQTOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( 30, this );
-            m_DigitalInputList.Add( 30, CMDCINEMAEQTOGGLE );
+            CMDCINEMAEQTOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( CMDCINEMAEQTOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDCINEMAEQTOGGLE__DigitalInput__, CMDCINEMAEQTOGGLE );
             
-            CMDZONEMUTE = new Crestron.Logos.SplusObjects.DigitalInput( 31, this );
-            m_DigitalInputList.Add( 31, CMDZONEMUTE );
+            CMDZONEMUTE = new Crestron.Logos.SplusObjects.DigitalInput( CMDZONEMUTE__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDZONEMUTE__DigitalInput__, CMDZONEMUTE );
             
-            CMDZONEUNMUTE = new Crestron.Logos.SplusObjects.DigitalInput( 32, this );
-            m_DigitalInputList.Add( 32, CMDZONEUNMUTE );
+            CMDZONEUNMUTE = new Crestron.Logos.SplusObjects.DigitalInput( CMDZONEUNMUTE__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDZONEUNMUTE__DigitalInput__, CMDZONEUNMUTE );
             
-            CMDZONEMUTETOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( 33, this );
-            m_DigitalInputList.Add( 33, CMDZONEMUTETOGGLE );
+            CMDZONEMUTETOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( CMDZONEMUTETOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDZONEMUTETOGGLE__DigitalInput__, CMDZONEMUTETOGGLE );
             
-            CMDZONEEQON = new Crestron.Logos.SplusObjects.DigitalInput( 34, this );
-            m_DigitalInputList.Add( 34, CMDZONEEQON );
+            CMDZONEEQON = new Crestron.Logos.SplusObjects.DigitalInput( CMDZONEEQON__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDZONEEQON__DigitalInput__, CMDZONEEQON );
             
-            CMDZONEEQOFF = new Crestron.Logos.SplusObjects.DigitalInput( 35, this );
-            m_DigitalInputList.Add( 35, CMDZONEEQOFF );
+            CMDZONEEQOFF = new Crestron.Logos.SplusObjects.DigitalInput( CMDZONEEQOFF__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDZONEEQOFF__DigitalInput__, CMDZONEEQOFF );
             
-            CMDZONEEQTOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( 36, this );
-            m_DigitalInputList.Add( 36, CMDZONEEQTOGGLE );
+            CMDZONEEQTOGGLE = new Crestron.Logos.SplusObjects.DigitalInput( CMDZONEEQTOGGLE__DigitalInput__, this );
+            m_DigitalInputList.Add( CMDZONEEQTOGGLE__DigitalInput__, CMDZONEEQTOGGLE );
             
             CMDCSPREADON = new Crestron.Logos.SplusObjects.DigitalInput( CMDCSPREADON__DigitalInput__, this );
             m_DigitalInputList.Add( CMDCSPREADON__DigitalInput__, CMDCSPREADON );
@@ -246,83 +239,83 @@ namespace UserModule_QUABENOR
                 m_DigitalInputList.Add( CMDTOGGLETRIGGER__DigitalInput__ + i, CMDTOGGLETRIGGER[i+1] );
             }
             
-            CONNECTED = new Crestron.Logos.SplusObjects.DigitalOutput( 0, this );
-            m_DigitalOutputList.Add( 0, CONNECTED );
+            CONNECTED = new Crestron.Logos.SplusObjects.DigitalOutput( CONNECTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( CONNECTED__DigitalOutput__, CONNECTED );
             
-            PROCESSORBUSY = new Crestron.Logos.SplusObjects.DigitalOutput( 1, this );
-            m_DigitalOutputList.Add( 1, PROCESSORBUSY );
+            PROCESSORBUSY = new Crestron.Logos.SplusObjects.DigitalOutput( PROCESSORBUSY__DigitalOutput__, this );
+            m_DigitalOutputList.Add( PROCESSORBUSY__DigitalOutput__, PROCESSORBUSY );
             
-            POWERISON = new Crestron.Logos.SplusObjects.DigitalOutput( 2, this );
-            m_DigitalOutputList.Add( 2, POWERISON );
+            POWERISON = new Crestron.Logos.SplusObjects.DigitalOutput( POWERISON__DigitalOutput__, this );
+            m_DigitalOutputList.Add( POWERISON__DigitalOutput__, POWERISON );
             
-            MODULEBUSY = new Crestron.Logos.SplusObjects.DigitalOutput( 3, this );
-            m_DigitalOutputList.Add( 3, MODULEBUSY );
+            MODULEBUSY = new Crestron.Logos.SplusObjects.DigitalOutput( MODULEBUSY__DigitalOutput__, this );
+            m_DigitalOutputList.Add( MODULEBUSY__DigitalOutput__, MODULEBUSY );
             
-            MUTEISON = new Crestron.Logos.SplusObjects.DigitalOutput( 4, this );
-            m_DigitalOutputList.Add( 4, MUTEISON );
+            MUTEISON = new Crestron.Logos.SplusObjects.DigitalOutput( MUTEISON__DigitalOutput__, this );
+            m_DigitalOutputList.Add( MUTEISON__DigitalOutput__, MUTEISON );
             
-            DIMISON = new Crestron.Logos.SplusObjects.DigitalOutput( 5, this );
-            m_DigitalOutputList.Add( 5, DIMISON );
+            DIMISON = new Crestron.Logos.SplusObjects.DigitalOutput( DIMISON__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DIMISON__DigitalOutput__, DIMISON );
             
-            CINEMAEQISON = new Crestron.Logos.SplusObjects.DigitalOutput( 6, this );
-            m_DigitalOutputList.Add( 6, CINEMAEQISON );
+            CINEMAEQISON = new Crestron.Logos.SplusObjects.DigitalOutput( CINEMAEQISON__DigitalOutput__, this );
+            m_DigitalOutputList.Add( CINEMAEQISON__DigitalOutput__, CINEMAEQISON );
             
-            LOUDNESSISON = new Crestron.Logos.SplusObjects.DigitalOutput( 7, this );
-            m_DigitalOutputList.Add( 7, LOUDNESSISON );
+            LOUDNESSISON = new Crestron.Logos.SplusObjects.DigitalOutput( LOUDNESSISON__DigitalOutput__, this );
+            m_DigitalOutputList.Add( LOUDNESSISON__DigitalOutput__, LOUDNESSISON );
             
-            PRESETISMODIFIED = new Crestron.Logos.SplusObjects.DigitalOutput( 8, this );
-            m_DigitalOutputList.Add( 8, PRESETISMODIFIED );
+            PRESETISMODIFIED = new Crestron.Logos.SplusObjects.DigitalOutput( PRESETISMODIFIED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( PRESETISMODIFIED__DigitalOutput__, PRESETISMODIFIED );
             
-            ZONEISMUTED = new Crestron.Logos.SplusObjects.DigitalOutput( 9, this );
-            m_DigitalOutputList.Add( 9, ZONEISMUTED );
+            ZONEISMUTED = new Crestron.Logos.SplusObjects.DigitalOutput( ZONEISMUTED__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ZONEISMUTED__DigitalOutput__, ZONEISMUTED );
             
-            ZONECINEMAEQISON = new Crestron.Logos.SplusObjects.DigitalOutput( 10, this );
-            m_DigitalOutputList.Add( 10, ZONECINEMAEQISON );
+            ZONECINEMAEQISON = new Crestron.Logos.SplusObjects.DigitalOutput( ZONECINEMAEQISON__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ZONECINEMAEQISON__DigitalOutput__, ZONECINEMAEQISON );
             
-            ZONEEQAVAILABLE = new Crestron.Logos.SplusObjects.DigitalOutput( 11, this );
-            m_DigitalOutputList.Add( 11, ZONEEQAVAILABLE );
+            ZONEEQAVAILABLE = new Crestron.Logos.SplusObjects.DigitalOutput( ZONEEQAVAILABLE__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ZONEEQAVAILABLE__DigitalOutput__, ZONEEQAVAILABLE );
             
-            ZONELIPSYNCAVAILABLE = new Crestron.Logos.SplusObjects.DigitalOutput( 12, this );
-            m_DigitalOutputList.Add( 12, ZONELIPSYNCAVAILABLE );
+            ZONELIPSYNCAVAILABLE = new Crestron.Logos.SplusObjects.DigitalOutput( ZONELIPSYNCAVAILABLE__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ZONELIPSYNCAVAILABLE__DigitalOutput__, ZONELIPSYNCAVAILABLE );
             
-            ZONEAUDIOMODEAVAILABLE = new Crestron.Logos.SplusObjects.DigitalOutput( 13, this );
-            m_DigitalOutputList.Add( 13, ZONEAUDIOMODEAVAILABLE );
+            ZONEAUDIOMODEAVAILABLE = new Crestron.Logos.SplusObjects.DigitalOutput( ZONEAUDIOMODEAVAILABLE__DigitalOutput__, this );
+            m_DigitalOutputList.Add( ZONEAUDIOMODEAVAILABLE__DigitalOutput__, ZONEAUDIOMODEAVAILABLE );
             
-            CSPREADISAVAILABLE = new Crestron.Logos.SplusObjects.DigitalOutput( 14, this );
-            m_DigitalOutputList.Add( 14, CSPREADISAVAILABLE );
+            CSPREADISAVAILABLE = new Crestron.Logos.SplusObjects.DigitalOutput( CSPREADISAVAILABLE__DigitalOutput__, this );
+            m_DigitalOutputList.Add( CSPREADISAVAILABLE__DigitalOutput__, CSPREADISAVAILABLE );
             
-            DRCISAVAILABLE = new Crestron.Logos.SplusObjects.DigitalOutput( 15, this );
-            m_DigitalOutputList.Add( 15, DRCISAVAILABLE );
+            DRCISAVAILABLE = new Crestron.Logos.SplusObjects.DigitalOutput( DRCISAVAILABLE__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DRCISAVAILABLE__DigitalOutput__, DRCISAVAILABLE );
             
-            DIALOGCTRLISAVAILABLE = new Crestron.Logos.SplusObjects.DigitalOutput( 16, this );
-            m_DigitalOutputList.Add( 16, DIALOGCTRLISAVAILABLE );
+            DIALOGCTRLISAVAILABLE = new Crestron.Logos.SplusObjects.DigitalOutput( DIALOGCTRLISAVAILABLE__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DIALOGCTRLISAVAILABLE__DigitalOutput__, DIALOGCTRLISAVAILABLE );
             
-            DIALOGCTRLNORMISAVAILABLE = new Crestron.Logos.SplusObjects.DigitalOutput( 17, this );
-            m_DigitalOutputList.Add( 17, DIALOGCTRLNORMISAVAILABLE );
+            DIALOGCTRLNORMISAVAILABLE = new Crestron.Logos.SplusObjects.DigitalOutput( DIALOGCTRLNORMISAVAILABLE__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DIALOGCTRLNORMISAVAILABLE__DigitalOutput__, DIALOGCTRLNORMISAVAILABLE );
             
-            AUROSETTINGSAVAILABLE = new Crestron.Logos.SplusObjects.DigitalOutput( 18, this );
-            m_DigitalOutputList.Add( 18, AUROSETTINGSAVAILABLE );
+            AUROSETTINGSAVAILABLE = new Crestron.Logos.SplusObjects.DigitalOutput( AUROSETTINGSAVAILABLE__DigitalOutput__, this );
+            m_DigitalOutputList.Add( AUROSETTINGSAVAILABLE__DigitalOutput__, AUROSETTINGSAVAILABLE );
             
-            SPHEREAUDIOISAVAILABLE = new Crestron.Logos.SplusObjects.DigitalOutput( 19, this );
-            m_DigitalOutputList.Add( 19, SPHEREAUDIOISAVAILABLE );
+            SPHEREAUDIOISAVAILABLE = new Crestron.Logos.SplusObjects.DigitalOutput( SPHEREAUDIOISAVAILABLE__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SPHEREAUDIOISAVAILABLE__DigitalOutput__, SPHEREAUDIOISAVAILABLE );
             
-            CSPREADISON = new Crestron.Logos.SplusObjects.DigitalOutput( 20, this );
-            m_DigitalOutputList.Add( 20, CSPREADISON );
+            CSPREADISON = new Crestron.Logos.SplusObjects.DigitalOutput( CSPREADISON__DigitalOutput__, this );
+            m_DigitalOutputList.Add( CSPREADISON__DigitalOutput__, CSPREADISON );
             
-            DIALOGNORMISON = new Crestron.Logos.SplusObjects.DigitalOutput( 21, this );
-            m_DigitalOutputList.Add( 21, DIALOGNORMISON );
+            DIALOGNORMISON = new Crestron.Logos.SplusObjects.DigitalOutput( DIALOGNORMISON__DigitalOutput__, this );
+            m_DigitalOutputList.Add( DIALOGNORMISON__DigitalOutput__, DIALOGNORMISON );
             
-            LFEDIMISON = new Crestron.Logos.SplusObjects.DigitalOutput( 22, this );
-            m_DigitalOutputList.Add( 22, LFEDIMISON );
+            LFEDIMISON = new Crestron.Logos.SplusObjects.DigitalOutput( LFEDIMISON__DigitalOutput__, this );
+            m_DigitalOutputList.Add( LFEDIMISON__DigitalOutput__, LFEDIMISON );
             
-            SPHERAUDIOISON = new Crestron.Logos.SplusObjects.DigitalOutput( 23, this );
-            m_DigitalOutputList.Add( 23, SPHERAUDIOISON );
+            SPHERAUDIOISON = new Crestron.Logos.SplusObjects.DigitalOutput( SPHERAUDIOISON__DigitalOutput__, this );
+            m_DigitalOutputList.Add( SPHERAUDIOISON__DigitalOutput__, SPHERAUDIOISON );
             
             ZONELISTMUTEISON = new InOutArray<DigitalOutput>( 48, this );
             for( uint i = 0; i < 48; i++ )
             {
-                ZONELISTMUTEISON[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( 24 + i, this );
-                m_DigitalOutputList.Add( 24 + i, ZONELISTMUTEISON[i+1] );
+                ZONELISTMUTEISON[i+1] = new Crestron.Logos.SplusObjects.DigitalOutput( ZONELISTMUTEISON__DigitalOutput__ + i, this );
+                m_DigitalOutputList.Add( ZONELISTMUTEISON__DigitalOutput__ + i, ZONELISTMUTEISON[i+1] );
             }
             
             ZONELISTEQISON = new InOutArray<DigitalOutput>( 48, this );
@@ -360,53 +353,53 @@ namespace UserModule_QUABENOR
                 m_DigitalOutputList.Add( TRIGGERISMANUAL__DigitalOutput__ + i, TRIGGERISMANUAL[i+1] );
             }
             
-            CMDVOLUME = new Crestron.Logos.SplusObjects.AnalogInput( 0, this );
-            m_AnalogInputList.Add( 0, CMDVOLUME );
+            CMDVOLUME = new Crestron.Logos.SplusObjects.AnalogInput( CMDVOLUME__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( CMDVOLUME__AnalogSerialInput__, CMDVOLUME );
             
-            CMDSURROUNDMODE = new Crestron.Logos.SplusObjects.AnalogInput( 1, this );
-            m_AnalogInputList.Add( 1, CMDSURROUNDMODE );
+            CMDSURROUNDMODE = new Crestron.Logos.SplusObjects.AnalogInput( CMDSURROUNDMODE__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( CMDSURROUNDMODE__AnalogSerialInput__, CMDSURROUNDMODE );
             
-            CMDINPUTSELECT = new Crestron.Logos.SplusObjects.AnalogInput( 2, this );
-            m_AnalogInputList.Add( 2, CMDINPUTSELECT );
+            CMDINPUTSELECT = new Crestron.Logos.SplusObjects.AnalogInput( CMDINPUTSELECT__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( CMDINPUTSELECT__AnalogSerialInput__, CMDINPUTSELECT );
             
-            CMDPRESETSELECT = new Crestron.Logos.SplusObjects.AnalogInput( 3, this );
-            m_AnalogInputList.Add( 3, CMDPRESETSELECT );
+            CMDPRESETSELECT = new Crestron.Logos.SplusObjects.AnalogInput( CMDPRESETSELECT__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( CMDPRESETSELECT__AnalogSerialInput__, CMDPRESETSELECT );
             
-            PRESETZONESELECT = new Crestron.Logos.SplusObjects.AnalogInput( 4, this );
-            m_AnalogInputList.Add( 4, PRESETZONESELECT );
+            PRESETZONESELECT = new Crestron.Logos.SplusObjects.AnalogInput( PRESETZONESELECT__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( PRESETZONESELECT__AnalogSerialInput__, PRESETZONESELECT );
             
-            CMDZONEVOLUME = new Crestron.Logos.SplusObjects.AnalogInput( 5, this );
-            m_AnalogInputList.Add( 5, CMDZONEVOLUME );
+            CMDZONEVOLUME = new Crestron.Logos.SplusObjects.AnalogInput( CMDZONEVOLUME__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( CMDZONEVOLUME__AnalogSerialInput__, CMDZONEVOLUME );
             
-            CMDZONEBASS = new Crestron.Logos.SplusObjects.AnalogInput( 6, this );
-            m_AnalogInputList.Add( 6, CMDZONEBASS );
+            CMDZONEBASS = new Crestron.Logos.SplusObjects.AnalogInput( CMDZONEBASS__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( CMDZONEBASS__AnalogSerialInput__, CMDZONEBASS );
             
-            CMDZONETREBBLE = new Crestron.Logos.SplusObjects.AnalogInput( 7, this );
-            m_AnalogInputList.Add( 7, CMDZONETREBBLE );
+            CMDZONETREBBLE = new Crestron.Logos.SplusObjects.AnalogInput( CMDZONETREBBLE__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( CMDZONETREBBLE__AnalogSerialInput__, CMDZONETREBBLE );
             
-            CMDZONELIPSYNC = new Crestron.Logos.SplusObjects.AnalogInput( 8, this );
-            m_AnalogInputList.Add( 8, CMDZONELIPSYNC );
+            CMDZONELIPSYNC = new Crestron.Logos.SplusObjects.AnalogInput( CMDZONELIPSYNC__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( CMDZONELIPSYNC__AnalogSerialInput__, CMDZONELIPSYNC );
             
-            CMDAUROSTRENGTH = new Crestron.Logos.SplusObjects.AnalogInput( 9, this );
-            m_AnalogInputList.Add( 9, CMDAUROSTRENGTH );
+            CMDAUROSTRENGTH = new Crestron.Logos.SplusObjects.AnalogInput( CMDAUROSTRENGTH__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( CMDAUROSTRENGTH__AnalogSerialInput__, CMDAUROSTRENGTH );
             
-            CMDAUROPRESET = new Crestron.Logos.SplusObjects.AnalogInput( 10, this );
-            m_AnalogInputList.Add( 10, CMDAUROPRESET );
+            CMDAUROPRESET = new Crestron.Logos.SplusObjects.AnalogInput( CMDAUROPRESET__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( CMDAUROPRESET__AnalogSerialInput__, CMDAUROPRESET );
             
-            CMDDRC = new Crestron.Logos.SplusObjects.AnalogInput( 11, this );
-            m_AnalogInputList.Add( 11, CMDDRC );
+            CMDDRC = new Crestron.Logos.SplusObjects.AnalogInput( CMDDRC__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( CMDDRC__AnalogSerialInput__, CMDDRC );
             
-            CMDDIALOGCTRL = new Crestron.Logos.SplusObjects.AnalogInput( 12, this );
-            m_AnalogInputList.Add( 12, CMDDIALOGCTRL );
+            CMDDIALOGCTRL = new Crestron.Logos.SplusObjects.AnalogInput( CMDDIALOGCTRL__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( CMDDIALOGCTRL__AnalogSerialInput__, CMDDIALOGCTRL );
             
-            CMDSPHERAUDIO = new Crestron.Logos.SplusObjects.AnalogInput( 13, this );
-            m_AnalogInputList.Add( 13, CMDSPHERAUDIO );
+            CMDSPHERAUDIO = new Crestron.Logos.SplusObjects.AnalogInput( CMDSPHERAUDIO__AnalogSerialInput__, this );
+            m_AnalogInputList.Add( CMDSPHERAUDIO__AnalogSerialInput__, CMDSPHERAUDIO );
             
             CMDZONELISTVOL = new InOutArray<AnalogInput>( 48, this );
             for( uint i = 0; i < 48; i++ )
             {
-                CMDZONELISTVOL[i+1] = new Crestron.Logos.SplusObjects.AnalogInput( 15 + i, 15, this );
-                m_AnalogInputList.Add( 15 + i, CMDZONELISTVOL[i+1] );
+                CMDZONELISTVOL[i+1] = new Crestron.Logos.SplusObjects.AnalogInput( CMDZONELISTVOL__AnalogSerialInput__ + i, CMDZONELISTVOL__AnalogSerialInput__, this );
+                m_AnalogInputList.Add( CMDZONELISTVOL__AnalogSerialInput__ + i, CMDZONELISTVOL[i+1] );
             }
             
             CMDZONELISTBASS = new InOutArray<AnalogInput>( 48, this );
@@ -437,86 +430,86 @@ namespace UserModule_QUABENOR
                 m_AnalogInputList.Add( CMDZONEBINAURALMODE__AnalogSerialInput__ + i, CMDZONEBINAURALMODE[i+1] );
             }
             
-            CURRENTZONELIPSYNC = new Crestron.Logos.SplusObjects.AnalogOutput( 0, this );
-            m_AnalogOutputList.Add( 0, CURRENTZONELIPSYNC );
+            CURRENTZONELIPSYNC = new Crestron.Logos.SplusObjects.AnalogOutput( CURRENTZONELIPSYNC__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( CURRENTZONELIPSYNC__AnalogSerialOutput__, CURRENTZONELIPSYNC );
             
-            CURRENTZONEVOLUME = new Crestron.Logos.SplusObjects.AnalogOutput( 1, this );
-            m_AnalogOutputList.Add( 1, CURRENTZONEVOLUME );
+            CURRENTZONEVOLUME = new Crestron.Logos.SplusObjects.AnalogOutput( CURRENTZONEVOLUME__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( CURRENTZONEVOLUME__AnalogSerialOutput__, CURRENTZONEVOLUME );
             
-            CURRENTZONEBASS = new Crestron.Logos.SplusObjects.AnalogOutput( 2, this );
-            m_AnalogOutputList.Add( 2, CURRENTZONEBASS );
+            CURRENTZONEBASS = new Crestron.Logos.SplusObjects.AnalogOutput( CURRENTZONEBASS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( CURRENTZONEBASS__AnalogSerialOutput__, CURRENTZONEBASS );
             
-            CURRENTZONETREBLE = new Crestron.Logos.SplusObjects.AnalogOutput( 3, this );
-            m_AnalogOutputList.Add( 3, CURRENTZONETREBLE );
+            CURRENTZONETREBLE = new Crestron.Logos.SplusObjects.AnalogOutput( CURRENTZONETREBLE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( CURRENTZONETREBLE__AnalogSerialOutput__, CURRENTZONETREBLE );
             
-            PROCSTATE = new Crestron.Logos.SplusObjects.AnalogOutput( 4, this );
-            m_AnalogOutputList.Add( 4, PROCSTATE );
+            PROCSTATE = new Crestron.Logos.SplusObjects.AnalogOutput( PROCSTATE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( PROCSTATE__AnalogSerialOutput__, PROCSTATE );
             
-            ACTIVEINPUTINDEX = new Crestron.Logos.SplusObjects.AnalogOutput( 5, this );
-            m_AnalogOutputList.Add( 5, ACTIVEINPUTINDEX );
+            ACTIVEINPUTINDEX = new Crestron.Logos.SplusObjects.AnalogOutput( ACTIVEINPUTINDEX__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( ACTIVEINPUTINDEX__AnalogSerialOutput__, ACTIVEINPUTINDEX );
             
-            VOLUMEVALUE = new Crestron.Logos.SplusObjects.AnalogOutput( 6, this );
-            m_AnalogOutputList.Add( 6, VOLUMEVALUE );
+            VOLUMEVALUE = new Crestron.Logos.SplusObjects.AnalogOutput( VOLUMEVALUE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( VOLUMEVALUE__AnalogSerialOutput__, VOLUMEVALUE );
             
-            BASSVALUE = new Crestron.Logos.SplusObjects.AnalogOutput( 7, this );
-            m_AnalogOutputList.Add( 7, BASSVALUE );
+            BASSVALUE = new Crestron.Logos.SplusObjects.AnalogOutput( BASSVALUE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( BASSVALUE__AnalogSerialOutput__, BASSVALUE );
             
-            TREBLEVALUE = new Crestron.Logos.SplusObjects.AnalogOutput( 8, this );
-            m_AnalogOutputList.Add( 8, TREBLEVALUE );
+            TREBLEVALUE = new Crestron.Logos.SplusObjects.AnalogOutput( TREBLEVALUE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( TREBLEVALUE__AnalogSerialOutput__, TREBLEVALUE );
             
-            CENTERENHANCEVALUE = new Crestron.Logos.SplusObjects.AnalogOutput( 9, this );
-            m_AnalogOutputList.Add( 9, CENTERENHANCEVALUE );
+            CENTERENHANCEVALUE = new Crestron.Logos.SplusObjects.AnalogOutput( CENTERENHANCEVALUE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( CENTERENHANCEVALUE__AnalogSerialOutput__, CENTERENHANCEVALUE );
             
-            SURROUNDENHANCEVALUE = new Crestron.Logos.SplusObjects.AnalogOutput( 10, this );
-            m_AnalogOutputList.Add( 10, SURROUNDENHANCEVALUE );
+            SURROUNDENHANCEVALUE = new Crestron.Logos.SplusObjects.AnalogOutput( SURROUNDENHANCEVALUE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( SURROUNDENHANCEVALUE__AnalogSerialOutput__, SURROUNDENHANCEVALUE );
             
-            SUBENHANCEVALUE = new Crestron.Logos.SplusObjects.AnalogOutput( 11, this );
-            m_AnalogOutputList.Add( 11, SUBENHANCEVALUE );
+            SUBENHANCEVALUE = new Crestron.Logos.SplusObjects.AnalogOutput( SUBENHANCEVALUE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( SUBENHANCEVALUE__AnalogSerialOutput__, SUBENHANCEVALUE );
             
-            LIPSYNCVALUE = new Crestron.Logos.SplusObjects.AnalogOutput( 12, this );
-            m_AnalogOutputList.Add( 12, LIPSYNCVALUE );
+            LIPSYNCVALUE = new Crestron.Logos.SplusObjects.AnalogOutput( LIPSYNCVALUE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( LIPSYNCVALUE__AnalogSerialOutput__, LIPSYNCVALUE );
             
-            AUROSTRENGTHVALUE = new Crestron.Logos.SplusObjects.AnalogOutput( 13, this );
-            m_AnalogOutputList.Add( 13, AUROSTRENGTHVALUE );
+            AUROSTRENGTHVALUE = new Crestron.Logos.SplusObjects.AnalogOutput( AUROSTRENGTHVALUE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( AUROSTRENGTHVALUE__AnalogSerialOutput__, AUROSTRENGTHVALUE );
             
-            AUROPRESETVALUE = new Crestron.Logos.SplusObjects.AnalogOutput( 14, this );
-            m_AnalogOutputList.Add( 14, AUROPRESETVALUE );
+            AUROPRESETVALUE = new Crestron.Logos.SplusObjects.AnalogOutput( AUROPRESETVALUE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( AUROPRESETVALUE__AnalogSerialOutput__, AUROPRESETVALUE );
             
-            ACTIVEPRESET = new Crestron.Logos.SplusObjects.AnalogOutput( 16, this );
-            m_AnalogOutputList.Add( 16, ACTIVEPRESET );
+            ACTIVEPRESET = new Crestron.Logos.SplusObjects.AnalogOutput( ACTIVEPRESET__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( ACTIVEPRESET__AnalogSerialOutput__, ACTIVEPRESET );
             
-            SURROUNDMODE = new Crestron.Logos.SplusObjects.AnalogOutput( 17, this );
-            m_AnalogOutputList.Add( 17, SURROUNDMODE );
+            SURROUNDMODE = new Crestron.Logos.SplusObjects.AnalogOutput( SURROUNDMODE__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( SURROUNDMODE__AnalogSerialOutput__, SURROUNDMODE );
             
-            INPUTCOUNT = new Crestron.Logos.SplusObjects.AnalogOutput( 18, this );
-            m_AnalogOutputList.Add( 18, INPUTCOUNT );
+            INPUTCOUNT = new Crestron.Logos.SplusObjects.AnalogOutput( INPUTCOUNT__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( INPUTCOUNT__AnalogSerialOutput__, INPUTCOUNT );
             
-            PRESETCOUNT = new Crestron.Logos.SplusObjects.AnalogOutput( 19, this );
-            m_AnalogOutputList.Add( 19, PRESETCOUNT );
+            PRESETCOUNT = new Crestron.Logos.SplusObjects.AnalogOutput( PRESETCOUNT__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( PRESETCOUNT__AnalogSerialOutput__, PRESETCOUNT );
             
-            SURROUNDMODECOUNT = new Crestron.Logos.SplusObjects.AnalogOutput( 20, this );
-            m_AnalogOutputList.Add( 20, SURROUNDMODECOUNT );
+            SURROUNDMODECOUNT = new Crestron.Logos.SplusObjects.AnalogOutput( SURROUNDMODECOUNT__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( SURROUNDMODECOUNT__AnalogSerialOutput__, SURROUNDMODECOUNT );
             
-            PRESETZONECOUNT = new Crestron.Logos.SplusObjects.AnalogOutput( 21, this );
-            m_AnalogOutputList.Add( 21, PRESETZONECOUNT );
+            PRESETZONECOUNT = new Crestron.Logos.SplusObjects.AnalogOutput( PRESETZONECOUNT__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( PRESETZONECOUNT__AnalogSerialOutput__, PRESETZONECOUNT );
             
-            AUROPRESETCOUNT = new Crestron.Logos.SplusObjects.AnalogOutput( 22, this );
-            m_AnalogOutputList.Add( 22, AUROPRESETCOUNT );
+            AUROPRESETCOUNT = new Crestron.Logos.SplusObjects.AnalogOutput( AUROPRESETCOUNT__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( AUROPRESETCOUNT__AnalogSerialOutput__, AUROPRESETCOUNT );
             
-            FORCEZONEINDEX = new Crestron.Logos.SplusObjects.AnalogOutput( 23, this );
-            m_AnalogOutputList.Add( 23, FORCEZONEINDEX );
+            FORCEZONEINDEX = new Crestron.Logos.SplusObjects.AnalogOutput( FORCEZONEINDEX__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( FORCEZONEINDEX__AnalogSerialOutput__, FORCEZONEINDEX );
             
-            DRCSTATUS = new Crestron.Logos.SplusObjects.AnalogOutput( 24, this );
-            m_AnalogOutputList.Add( 24, DRCSTATUS );
+            DRCSTATUS = new Crestron.Logos.SplusObjects.AnalogOutput( DRCSTATUS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( DRCSTATUS__AnalogSerialOutput__, DRCSTATUS );
             
-            DIALOGCTRL = new Crestron.Logos.SplusObjects.AnalogOutput( 25, this );
-            m_AnalogOutputList.Add( 25, DIALOGCTRL );
+            DIALOGCTRL = new Crestron.Logos.SplusObjects.AnalogOutput( DIALOGCTRL__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( DIALOGCTRL__AnalogSerialOutput__, DIALOGCTRL );
             
-            SPHERAUDIO = new Crestron.Logos.SplusObjects.AnalogOutput( 26, this );
-            m_AnalogOutputList.Add( 26, SPHERAUDIO );
+            SPHERAUDIO = new Crestron.Logos.SplusObjects.AnalogOutput( SPHERAUDIO__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( SPHERAUDIO__AnalogSerialOutput__, SPHERAUDIO );
             
-            BRIGHTNESS = new Crestron.Logos.SplusObjects.AnalogOutput( 27, this );
-            m_AnalogOutputList.Add( 27, BRIGHTNESS );
+            BRIGHTNESS = new Crestron.Logos.SplusObjects.AnalogOutput( BRIGHTNESS__AnalogSerialOutput__, this );
+            m_AnalogOutputList.Add( BRIGHTNESS__AnalogSerialOutput__, BRIGHTNESS );
             
             ZONELISTVOLUME = new InOutArray<AnalogOutput>( 48, this );
             for( uint i = 0; i < 48; i++ )
@@ -546,41 +539,41 @@ namespace UserModule_QUABENOR
                 m_AnalogOutputList.Add( ZONELISTTREBLE__AnalogSerialOutput__ + i, ZONELISTTREBLE[i+1] );
             }
             
-            DEBUGINPUT = new Crestron.Logos.SplusObjects.StringInput( 14, 200, this );
-            m_StringInputList.Add( 14, DEBUGINPUT );
+            DEBUGINPUT = new Crestron.Logos.SplusObjects.StringInput( DEBUGINPUT__AnalogSerialInput__, 200, this );
+            m_StringInputList.Add( DEBUGINPUT__AnalogSerialInput__, DEBUGINPUT );
             
-            STREAMSAMPLERATE = new Crestron.Logos.SplusObjects.StringOutput( 15, this );
-            m_StringOutputList.Add( 15, STREAMSAMPLERATE );
+            STREAMSAMPLERATE = new Crestron.Logos.SplusObjects.StringOutput( STREAMSAMPLERATE__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( STREAMSAMPLERATE__AnalogSerialOutput__, STREAMSAMPLERATE );
             
-            ALLOWEDSURRMODE = new Crestron.Logos.SplusObjects.StringOutput( 28, this );
-            m_StringOutputList.Add( 28, ALLOWEDSURRMODE );
+            ALLOWEDSURRMODE = new Crestron.Logos.SplusObjects.StringOutput( ALLOWEDSURRMODE__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( ALLOWEDSURRMODE__AnalogSerialOutput__, ALLOWEDSURRMODE );
             
-            CURRENTINPUTVIDEO = new Crestron.Logos.SplusObjects.StringOutput( 29, this );
-            m_StringOutputList.Add( 29, CURRENTINPUTVIDEO );
+            CURRENTINPUTVIDEO = new Crestron.Logos.SplusObjects.StringOutput( CURRENTINPUTVIDEO__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( CURRENTINPUTVIDEO__AnalogSerialOutput__, CURRENTINPUTVIDEO );
             
-            CURRENTINPUTAUDIO = new Crestron.Logos.SplusObjects.StringOutput( 30, this );
-            m_StringOutputList.Add( 30, CURRENTINPUTAUDIO );
+            CURRENTINPUTAUDIO = new Crestron.Logos.SplusObjects.StringOutput( CURRENTINPUTAUDIO__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( CURRENTINPUTAUDIO__AnalogSerialOutput__, CURRENTINPUTAUDIO );
             
-            FIRMWAREVERSION = new Crestron.Logos.SplusObjects.StringOutput( 31, this );
-            m_StringOutputList.Add( 31, FIRMWAREVERSION );
+            FIRMWAREVERSION = new Crestron.Logos.SplusObjects.StringOutput( FIRMWAREVERSION__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( FIRMWAREVERSION__AnalogSerialOutput__, FIRMWAREVERSION );
             
-            MESSAGESTATUS = new Crestron.Logos.SplusObjects.StringOutput( 32, this );
-            m_StringOutputList.Add( 32, MESSAGESTATUS );
+            MESSAGESTATUS = new Crestron.Logos.SplusObjects.StringOutput( MESSAGESTATUS__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( MESSAGESTATUS__AnalogSerialOutput__, MESSAGESTATUS );
             
-            PRESETNAME = new Crestron.Logos.SplusObjects.StringOutput( 33, this );
-            m_StringOutputList.Add( 33, PRESETNAME );
+            PRESETNAME = new Crestron.Logos.SplusObjects.StringOutput( PRESETNAME__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( PRESETNAME__AnalogSerialOutput__, PRESETNAME );
             
-            STREAMTYPE = new Crestron.Logos.SplusObjects.StringOutput( 34, this );
-            m_StringOutputList.Add( 34, STREAMTYPE );
+            STREAMTYPE = new Crestron.Logos.SplusObjects.StringOutput( STREAMTYPE__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( STREAMTYPE__AnalogSerialOutput__, STREAMTYPE );
             
-            INPUTCHANNELCONF = new Crestron.Logos.SplusObjects.StringOutput( 35, this );
-            m_StringOutputList.Add( 35, INPUTCHANNELCONF );
+            INPUTCHANNELCONF = new Crestron.Logos.SplusObjects.StringOutput( INPUTCHANNELCONF__AnalogSerialOutput__, this );
+            m_StringOutputList.Add( INPUTCHANNELCONF__AnalogSerialOutput__, INPUTCHANNELCONF );
             
             INPUTLISTNAME = new InOutArray<StringOutput>( 20, this );
             for( uint i = 0; i < 20; i++ )
             {
-                INPUTLISTNAME[i+1] = new Crestron.Logos.SplusObjects.StringOutput( 36 + i, this );
-                m_StringOutputList.Add( 36 + i, INPUTLISTNAME[i+1] );
+                INPUTLISTNAME[i+1] = new Crestron.Logos.SplusObjects.StringOutput( INPUTLISTNAME__AnalogSerialOutput__ + i, this );
+                m_StringOutputList.Add( INPUTLISTNAME__AnalogSerialOutput__ + i, INPUTLISTNAME[i+1] );
             }
             
             VIDEOINPUTIDLIST = new InOutArray<StringOutput>( 20, this );
@@ -632,11 +625,11 @@ namespace UserModule_QUABENOR
                 m_StringOutputList.Add( AUROPRESETNAMES__AnalogSerialOutput__ + i, AUROPRESETNAMES[i+1] );
             }
             
-            RECONNECT = new Crestron.Logos.SplusObjects.UShortParameter( 11, this );
-            m_ParameterList.Add( 11, RECONNECT );
+            RECONNECT = new Crestron.Logos.SplusObjects.UShortParameter( RECONNECT__Parameter__, this );
+            m_ParameterList.Add( RECONNECT__Parameter__, RECONNECT );
             
-            IPADRESS = new Crestron.Logos.SplusObjects.StringParameter( 10, this );
-            m_ParameterList.Add( 10, IPADRESS );
+            IPADRESS = new Crestron.Logos.SplusObjects.StringParameter( IPADRESS__Parameter__, this );
+            m_ParameterList.Add( IPADRESS__Parameter__, IPADRESS );
             
             
             __SPLS_TMPVAR__WAITLABEL_0___Callback = new WaitFunction( __SPLS_TMPVAR__WAITLABEL_0___CallbackFn );
