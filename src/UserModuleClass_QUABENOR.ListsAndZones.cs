@@ -9,8 +9,8 @@ namespace UserModule_QUABENOR
         private void PROCESSPRESETLISTDATA ( SplusExecutionContext __context__, CrestronString TOPROCESS ) 
             { 
             CrestronString TEMPSTRING = new CrestronString( CrestronStringEncoding.eEncodingASCII, 40, this );
-            CrestronString CUREQUAL = new CrestronString( CrestronStringEncoding.eEncodingASCII, 255, this );
-            ushort REZONEID = 0;
+            CrestronString ZONEIDS = new CrestronString( CrestronStringEncoding.eEncodingASCII, 255, this );
+            ushort FIRSTCHAR = 0;
             ushort ZONESRECORDED = 0;
              
             __context__.SourceCodeLine = 761;
@@ -26,31 +26,31 @@ namespace UserModule_QUABENOR
             __context__.SourceCodeLine = 766;
             TEMPSTRING  .UpdateValue ( Functions.Remove ( "\"[" , TOPROCESS )  ) ; 
             __context__.SourceCodeLine = 768;
-            CUREQUAL  .UpdateValue ( Functions.Remove ( "]\"" , TOPROCESS )  ) ; 
+            ZONEIDS  .UpdateValue ( Functions.Remove ( "]\"" , TOPROCESS )  ) ; 
             __context__.SourceCodeLine = 769;
             ZONESRECORDED = (ushort) ( 0 ) ; 
             __context__.SourceCodeLine = 770;
-            while ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.Length( CUREQUAL ) > 0 ))  ) ) 
+            while ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.Length( ZONEIDS ) > 0 ))  ) ) 
                 { 
                 __context__.SourceCodeLine = 772;
-                REZONEID = (ushort) ( Byte( CUREQUAL , (int)( 1 ) ) ) ; 
+                FIRSTCHAR = (ushort) ( Byte( ZONEIDS , (int)( 1 ) ) ) ; 
                 __context__.SourceCodeLine = 773;
-                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt (REZONEID >= 48) ) && Functions.TestForTrue ( Functions.BoolToInt (REZONEID <= 57) )) )  ) ) 
+                if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.TestForTrue ( Functions.BoolToInt (FIRSTCHAR >= 48) ) && Functions.TestForTrue ( Functions.BoolToInt (FIRSTCHAR <= 57) )) )  ) ) 
                     { 
                     __context__.SourceCodeLine = 775;
                     ZONESRECORDED = (ushort) ( (ZONESRECORDED + 1) ) ; 
                     __context__.SourceCodeLine = 776;
-                    PRESETLIST [ PRESETCOUNT  .Value ] . SZONES [ ZONESRECORDED ] = (ushort) ( Functions.Atoi( CUREQUAL ) ) ; 
+                    PRESETLIST [ PRESETCOUNT  .Value ] . SZONES [ ZONESRECORDED ] = (ushort) ( Functions.Atoi( ZONEIDS ) ) ; 
                     __context__.SourceCodeLine = 777;
                     TEMPSTRING  .UpdateValue ( Functions.ItoA (  (int) ( PRESETLIST[ PRESETCOUNT  .Value ].SZONES[ ZONESRECORDED ] ) )  ) ; 
                     __context__.SourceCodeLine = 778;
-                    TEMPSTRING  .UpdateValue ( Functions.Remove ( Functions.Length( TEMPSTRING )  , CUREQUAL )  ) ; 
+                    TEMPSTRING  .UpdateValue ( Functions.Remove ( Functions.Length( TEMPSTRING )  , ZONEIDS )  ) ; 
                     } 
                 
                 else 
                     { 
                     __context__.SourceCodeLine = 781;
-                    REZONEID = (ushort) ( Functions.GetC( CUREQUAL ) ) ; 
+                    FIRSTCHAR = (ushort) ( Functions.GetC( ZONEIDS ) ) ; 
                     } 
                 
                 __context__.SourceCodeLine = 770;
@@ -291,7 +291,7 @@ namespace UserModule_QUABENOR
             CrestronString TEMPSTRING = new CrestronString( CrestronStringEncoding.eEncodingASCII, 100, this );
             ushort ZONEID = 0;
             ushort ZONEDATA = 0;
-            ushort TEMPINT = 0;
+            ushort ZONEINDEX = 0;
             ushort ZONEINPRESET = 0;
             CrestronString ERRMSG = new CrestronString( CrestronStringEncoding.eEncodingASCII, 100, this );
             
@@ -305,18 +305,18 @@ namespace UserModule_QUABENOR
             __context__.SourceCodeLine = 925;
             ZONEDATA = (ushort) ( GETSIGNEDINTEGER( __context__ , REMOVEWITHOUTDELIMITER (  __context__ , ",", TEMPSTRING ) ) ) ; 
             __context__.SourceCodeLine = 928;
-            TEMPINT = (ushort) ( GETZONEINDEXFROMZONEID(  __context__ , (ushort)( ZONEID )) ) ; 
+            ZONEINDEX = (ushort) ( GETZONEINDEXFROMZONEID(  __context__ , (ushort)( ZONEID )) ) ; 
             __context__.SourceCodeLine = 929;
             ZONEINPRESET = (ushort) ( GETZONEINPRESETINDEXFROMZONEID(  __context__ , (ushort)( ZONEID )) ) ; 
             __context__.SourceCodeLine = 931;
-            if ( Functions.TestForTrue  ( ( Functions.Not( TEMPINT ))  ) ) 
+            if ( Functions.TestForTrue  ( ( Functions.Not( ZONEINDEX ))  ) ) 
                 { 
                 __context__.SourceCodeLine = 933;
                 return;
                 }
             
             __context__.SourceCodeLine = 935;
-            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (TEMPINT > 48) )  ) ) 
+            if ( Functions.TestForTrue  ( ( Functions.BoolToInt (ZONEINDEX > 48) )  ) ) 
                 { 
                 __context__.SourceCodeLine = 937;
                 ERROR (  __context__ , "Zone index greater than number of available signals: ", Functions.ItoA( (int)( 48 ) )) ; 
@@ -325,7 +325,7 @@ namespace UserModule_QUABENOR
                 }
             
             __context__.SourceCodeLine = 940;
-            MakeString ( ERRMSG , "Zone toProcess:{0}, index:{1:d}, value:{2}", TOPROCESS , TEMPINT , TEMPSTRING ) ; 
+            MakeString ( ERRMSG , "Zone toProcess:{0}, index:{1:d}, value:{2}", TOPROCESS , ZONEINDEX , TEMPSTRING ) ; 
             __context__.SourceCodeLine = 942;
             if ( Functions.TestForTrue  ( ( Functions.FindNoCase( "lipsync" , TOPROCESS ))  ) ) 
                 { 
@@ -337,7 +337,7 @@ namespace UserModule_QUABENOR
                     }
                 
                 __context__.SourceCodeLine = 946;
-                ZONELIST [ TEMPINT] . SLIPSYNC = (short) ( ZONEDATA ) ; 
+                ZONELIST [ ZONEINDEX] . SLIPSYNC = (short) ( ZONEDATA ) ; 
                 } 
             
             else 
@@ -353,7 +353,7 @@ namespace UserModule_QUABENOR
                         }
                     
                     __context__.SourceCodeLine = 952;
-                    ZONELIST [ TEMPINT] . SVOLUME = (short) ( ZONEDATA ) ; 
+                    ZONELIST [ ZONEINDEX] . SVOLUME = (short) ( ZONEDATA ) ; 
                     } 
                 
                 else 
@@ -369,7 +369,7 @@ namespace UserModule_QUABENOR
                             }
                         
                         __context__.SourceCodeLine = 958;
-                        ZONELIST [ TEMPINT] . SEQISON = (short) ( ZONEDATA ) ; 
+                        ZONELIST [ ZONEINDEX] . SEQISON = (short) ( ZONEDATA ) ; 
                         } 
                     
                     else 
@@ -385,7 +385,7 @@ namespace UserModule_QUABENOR
                                 }
                             
                             __context__.SourceCodeLine = 964;
-                            ZONELIST [ TEMPINT] . SMUTED = (short) ( ZONEDATA ) ; 
+                            ZONELIST [ ZONEINDEX] . SMUTED = (short) ( ZONEDATA ) ; 
                             } 
                         
                         else 
@@ -401,7 +401,7 @@ namespace UserModule_QUABENOR
                                     }
                                 
                                 __context__.SourceCodeLine = 970;
-                                ZONELIST [ TEMPINT] . SBASS = (short) ( ZONEDATA ) ; 
+                                ZONELIST [ ZONEINDEX] . SBASS = (short) ( ZONEDATA ) ; 
                                 } 
                             
                             else 
@@ -417,7 +417,7 @@ namespace UserModule_QUABENOR
                                         }
                                     
                                     __context__.SourceCodeLine = 976;
-                                    ZONELIST [ TEMPINT] . STREBLE = (short) ( ZONEDATA ) ; 
+                                    ZONELIST [ ZONEINDEX] . STREBLE = (short) ( ZONEDATA ) ; 
                                     } 
                                 
                                 else 
@@ -433,7 +433,7 @@ namespace UserModule_QUABENOR
                                             }
                                         
                                         __context__.SourceCodeLine = 982;
-                                        ZONELIST [ TEMPINT] . SMODE = (short) ( ZONEDATA ) ; 
+                                        ZONELIST [ ZONEINDEX] . SMODE = (short) ( ZONEDATA ) ; 
                                         } 
                                     
                                     }
@@ -452,7 +452,7 @@ namespace UserModule_QUABENOR
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( ZONEID == PRESETLIST[ ACTIVEPRESET  .Value ].SZONES[ PRESETZONESEL ] ))  ) ) 
                 { 
                 __context__.SourceCodeLine = 987;
-                UPDATEZONEDATA (  __context__ , (ushort)( TEMPINT )) ; 
+                UPDATEZONEDATA (  __context__ , (ushort)( ZONEINDEX )) ; 
                 } 
             
             

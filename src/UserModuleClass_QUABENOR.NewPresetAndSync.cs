@@ -29,28 +29,28 @@ namespace UserModule_QUABENOR
             ushort __FN_FORSTART_VAL__1 = (ushort) ( 1 ) ;
             ushort __FN_FOREND_VAL__1 = (ushort)PRESETZONECOUNT  .Value;
             ushort __FN_FORSTEP_VAL__1 = (ushort)1;
-            for ( ushort IJ = __FN_FORSTART_VAL__1 ; (__FN_FORSTEP_VAL__1 > 0)  ? ( (IJ  >= __FN_FORSTART_VAL__1) && (IJ  <= __FN_FOREND_VAL__1) ) : ( (IJ  <= __FN_FORSTART_VAL__1) && (IJ  >= __FN_FOREND_VAL__1) ) ; IJ  += __FN_FORSTEP_VAL__1) 
+            for ( ushort I = __FN_FORSTART_VAL__1 ; (__FN_FORSTEP_VAL__1 > 0)  ? ( (I  >= __FN_FORSTART_VAL__1) && (I  <= __FN_FOREND_VAL__1) ) : ( (I  <= __FN_FORSTART_VAL__1) && (I  >= __FN_FOREND_VAL__1) ) ; I  += __FN_FORSTEP_VAL__1) 
                 { 
                 __context__.SourceCodeLine = 1025;
-                LOCALZONEINDEX = (ushort) ( GETZONEINDEXFROMZONEID( __context__ , (ushort)( PRESETLIST[ PRESETINDEX ] .SZONES[ IJ ] )) ) ; 
+                LOCALZONEINDEX = (ushort) ( GETZONEINDEXFROMZONEID( __context__ , (ushort)( PRESETLIST[ PRESETINDEX ] .SZONES[ I ] )) ) ; 
                 __context__.SourceCodeLine = 1026;
-                PRESETASSOCIATEDZONENAME [ IJ]  .UpdateValue ( ZONELIST [ LOCALZONEINDEX ] . SNAME  ) ; 
+                PRESETASSOCIATEDZONENAME [ I]  .UpdateValue ( ZONELIST [ LOCALZONEINDEX ] . SNAME  ) ; 
                 __context__.SourceCodeLine = 1028;
-                ZONELISTNAME [ IJ]  .UpdateValue ( ZONELIST [ LOCALZONEINDEX ] . SNAME  ) ; 
+                ZONELISTNAME [ I]  .UpdateValue ( ZONELIST [ LOCALZONEINDEX ] . SNAME  ) ; 
                 __context__.SourceCodeLine = 1029;
-                ZONELISTVOLUME [ IJ] . Value = (ushort) ( ZONELIST[ LOCALZONEINDEX ] .SVOLUME ) ; 
+                ZONELISTVOLUME [ I] . Value = (ushort) ( ZONELIST[ LOCALZONEINDEX ] .SVOLUME ) ; 
                 __context__.SourceCodeLine = 1030;
-                ZONELISTEQISON [ IJ] . Value = (ushort) ( ZONELIST[ LOCALZONEINDEX ] .SEQISON ) ; 
+                ZONELISTEQISON [ I] . Value = (ushort) ( ZONELIST[ LOCALZONEINDEX ] .SEQISON ) ; 
                 __context__.SourceCodeLine = 1031;
-                ZONELISTLIPSYNC [ IJ] . Value = (ushort) ( ZONELIST[ LOCALZONEINDEX ] .SLIPSYNC ) ; 
+                ZONELISTLIPSYNC [ I] . Value = (ushort) ( ZONELIST[ LOCALZONEINDEX ] .SLIPSYNC ) ; 
                 __context__.SourceCodeLine = 1032;
-                ZONELISTMUTEISON [ IJ] . Value = (ushort) ( ZONELIST[ LOCALZONEINDEX ] .SMUTED ) ; 
+                ZONELISTMUTEISON [ I] . Value = (ushort) ( ZONELIST[ LOCALZONEINDEX ] .SMUTED ) ; 
                 __context__.SourceCodeLine = 1033;
-                ZONELISTBASS [ IJ] . Value = (ushort) ( ZONELIST[ LOCALZONEINDEX ] .SBASS ) ; 
+                ZONELISTBASS [ I] . Value = (ushort) ( ZONELIST[ LOCALZONEINDEX ] .SBASS ) ; 
                 __context__.SourceCodeLine = 1034;
-                ZONELISTTREBLE [ IJ] . Value = (ushort) ( ZONELIST[ LOCALZONEINDEX ] .STREBLE ) ; 
+                ZONELISTTREBLE [ I] . Value = (ushort) ( ZONELIST[ LOCALZONEINDEX ] .STREBLE ) ; 
                 __context__.SourceCodeLine = 1035;
-                UPDATEZONEDATA (  __context__ , (ushort)( GETZONEINDEXFROMZONEID( __context__ , (ushort)( PRESETLIST[ PRESETINDEX ] .SZONES[ IJ ] )) )) ; 
+                UPDATEZONEDATA (  __context__ , (ushort)( GETZONEINDEXFROMZONEID( __context__ , (ushort)( PRESETLIST[ PRESETINDEX ] .SZONES[ I ] )) )) ; 
                 __context__.SourceCodeLine = 1023;
                 } 
             

@@ -8,7 +8,7 @@ namespace UserModule_QUABENOR
     {
         private void PROCESSDATA (  SplusExecutionContext __context__, CrestronString TOPROCESS ) 
             { 
-            ushort SSPDATAPRESENT = 0;
+            ushort DATANUMBER = 0;
             
             CrestronString DATAVALUE;
             DATAVALUE  = new CrestronString( Crestron.Logos.SplusObjects.CrestronStringEncoding.eEncodingASCII, 100, this );
@@ -37,9 +37,9 @@ namespace UserModule_QUABENOR
                     if ( Functions.TestForTrue  ( ( Functions.Find( "ssp.msgstatus" , TOPROCESS ))  ) ) 
                         {
                         __context__.SourceCodeLine = 1080;
-                        SSPDATAPRESENT = (ushort) ( GETSIGNEDINTEGER( __context__ , DATAVALUE ) ) ; 
+                        DATANUMBER = (ushort) ( GETSIGNEDINTEGER( __context__ , DATAVALUE ) ) ; 
                         __context__.SourceCodeLine = 1081;
-                        switch ( SSPDATAPRESENT )
+                        switch ( DATANUMBER )
                             { 
                             case ( 1 ) : 
                                 {
@@ -111,18 +111,18 @@ namespace UserModule_QUABENOR
                             if ( Functions.TestForTrue  ( ( Functions.Find( "ssp.input.[" , TOPROCESS ))  ) ) 
                                 {
                                 __context__.SourceCodeLine = 1098;
-                                SSPDATAPRESENT = (ushort) ( GETINPUTINDEXFROMINPUTID( __context__ , (ushort)( GETSIGNEDINTEGER( __context__ , DATAVALUE ) )) ) ; 
+                                DATANUMBER = (ushort) ( GETINPUTINDEXFROMINPUTID( __context__ , (ushort)( GETSIGNEDINTEGER( __context__ , DATAVALUE ) )) ) ; 
                                 __context__.SourceCodeLine = 1099;
-                                if ( Functions.TestForTrue  ( ( SSPDATAPRESENT)  ) ) 
+                                if ( Functions.TestForTrue  ( ( DATANUMBER)  ) ) 
                                     {
                                     __context__.SourceCodeLine = 1101;
-                                    ACTIVEINPUTINDEX  .Value = (ushort) ( SSPDATAPRESENT ) ; 
+                                    ACTIVEINPUTINDEX  .Value = (ushort) ( DATANUMBER ) ; 
                                     __context__.SourceCodeLine = 1102;
-                                    CURRENTINPUTVIDEO  .UpdateValue ( GETAVTYPENAME (  __context__ , (ushort)( INPUTLIST[ SSPDATAPRESENT ].VIDEOID ) )  ) ; 
+                                    CURRENTINPUTVIDEO  .UpdateValue ( GETAVTYPENAME (  __context__ , (ushort)( INPUTLIST[ DATANUMBER ].VIDEOID ) )  ) ; 
                                     }
                                 
                                 __context__.SourceCodeLine = 1103;
-                                CURRENTINPUTAUDIO  .UpdateValue ( GETAVTYPENAME (  __context__ , (ushort)( INPUTLIST[ SSPDATAPRESENT ].AUDIOID ) )  ) ; 
+                                CURRENTINPUTAUDIO  .UpdateValue ( GETAVTYPENAME (  __context__ , (ushort)( INPUTLIST[ DATANUMBER ].AUDIOID ) )  ) ; 
                                 }
                             
                             else 
@@ -397,7 +397,7 @@ namespace UserModule_QUABENOR
                                                                                                                                                 if ( Functions.TestForTrue  ( ( Functions.BoolToInt( (Functions.TestForTrue( Functions.Find( "ssp.surroundmode" , TOPROCESS )) && Functions.TestForTrue( Functions.Not( Functions.Find( "ssp.surroundmode.end" , TOPROCESS ) ) )) ))  ) ) 
                                                                                                                                                     {
                                                                                                                                                     __context__.SourceCodeLine = 1234;
-                                                                                                                                                    SSPDATAPRESENT = (ushort) ( GETSIGNEDINTEGER( __context__ , DATAVALUE ) ) ; 
+                                                                                                                                                    DATANUMBER = (ushort) ( GETSIGNEDINTEGER( __context__ , DATAVALUE ) ) ; 
                                                                                                                                                     __context__.SourceCodeLine = 1235;
                                                                                                                                                     SURROUNDMODE  .Value = (ushort) ( ((GETSIGNEDINTEGER( __context__ , DATAVALUE ) ) + 1) ) ; 
                                                                                                                                                     __context__.SourceCodeLine = 1236;
@@ -431,9 +431,9 @@ namespace UserModule_QUABENOR
                                                                                                                                                         if ( Functions.TestForTrue  ( ( Functions.BoolToInt( (Functions.TestForTrue( Functions.Find( "ssp.trig" , TOPROCESS )) && Functions.TestForTrue( Functions.Find( ".manual" , TOPROCESS ) )) ))  ) ) 
                                                                                                                                                             {
                                                                                                                                                             __context__.SourceCodeLine = 1252;
-                                                                                                                                                            SSPDATAPRESENT = (ushort) ( Functions.Atoi( TOPROCESS ) ) ; 
+                                                                                                                                                            DATANUMBER = (ushort) ( Functions.Atoi( TOPROCESS ) ) ; 
                                                                                                                                                             __context__.SourceCodeLine = 1253;
-                                                                                                                                                            TRIGGERISMANUAL [ SSPDATAPRESENT]  .Value = (ushort) ( Functions.Find( "on" , TOPROCESS ) ) ; 
+                                                                                                                                                            TRIGGERISMANUAL [ DATANUMBER]  .Value = (ushort) ( Functions.Find( "on" , TOPROCESS ) ) ; 
                                                                                                                                                             }
                                                                                                                                                         
                                                                                                                                                         else 
@@ -449,9 +449,9 @@ namespace UserModule_QUABENOR
                                                                                                                                                                 if ( Functions.TestForTrue  ( ( Functions.Find( "ssp.trig" , TOPROCESS ))  ) ) 
                                                                                                                                                                     {
                                                                                                                                                                     __context__.SourceCodeLine = 1261;
-                                                                                                                                                                    SSPDATAPRESENT = (ushort) ( Functions.Atoi( TOPROCESS ) ) ; 
+                                                                                                                                                                    DATANUMBER = (ushort) ( Functions.Atoi( TOPROCESS ) ) ; 
                                                                                                                                                                     __context__.SourceCodeLine = 1262;
-                                                                                                                                                                    TRIGGERSTATE [ SSPDATAPRESENT]  .Value = (ushort) ( Functions.Find( "on" , TOPROCESS ) ) ; 
+                                                                                                                                                                    TRIGGERSTATE [ DATANUMBER]  .Value = (ushort) ( Functions.Find( "on" , TOPROCESS ) ) ; 
                                                                                                                                                                     }
                                                                                                                                                                 
                                                                                                                                                                 else 
@@ -568,9 +568,9 @@ namespace UserModule_QUABENOR
                                                                                                                                                                                                         if ( Functions.TestForTrue  ( ( Functions.Find( "ssp.dialogcontrol." , TOPROCESS ))  ) ) 
                                                                                                                                                                                                             {
                                                                                                                                                                                                             __context__.SourceCodeLine = 1308;
-                                                                                                                                                                                                            SSPDATAPRESENT = (ushort) ( Functions.Atoi( TOPROCESS ) ) ; 
+                                                                                                                                                                                                            DATANUMBER = (ushort) ( Functions.Atoi( TOPROCESS ) ) ; 
                                                                                                                                                                                                             __context__.SourceCodeLine = 1310;
-                                                                                                                                                                                                            DIALOGCTRLISAVAILABLE  .Value = (ushort) ( Functions.BoolToInt ( (Functions.TestForTrue( SSPDATAPRESENT ) && Functions.TestForTrue( Functions.BoolToInt( CURRENTALLOWEDMODE == 3 ) )) ) ) ; 
+                                                                                                                                                                                                            DIALOGCTRLISAVAILABLE  .Value = (ushort) ( Functions.BoolToInt ( (Functions.TestForTrue( DATANUMBER ) && Functions.TestForTrue( Functions.BoolToInt( CURRENTALLOWEDMODE == 3 ) )) ) ) ; 
                                                                                                                                                                                                             __context__.SourceCodeLine = 1312;
                                                                                                                                                                                                             if ( Functions.TestForTrue  ( ( DIALOGCTRLISAVAILABLE.Value)  ) ) 
                                                                                                                                                                                                                 {
