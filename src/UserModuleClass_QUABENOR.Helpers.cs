@@ -13,7 +13,7 @@ namespace UserModule_QUABENOR
             
             
             __context__.SourceCodeLine = 430;
-            LOG( __context__, (CrestronString)" ***** PresetCount = ", Functions.ItoA( (int)( PRESETCOUNT.Value ) ) ) ; 
+            LOG( __context__, " ***** PresetCount = ", Functions.ItoA( (int)( PRESETCOUNT.Value ) ) ) ; 
             __context__.SourceCodeLine = 431;
             ushort __FN_FORSTART_VAL__1 = (ushort) ( 1 ) ;
             ushort __FN_FOREND_VAL__1 = (ushort) ( PRESETCOUNT.Value ) ;
@@ -21,13 +21,13 @@ namespace UserModule_QUABENOR
             for ( I  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (I  >= __FN_FORSTART_VAL__1) && (I  <= __FN_FOREND_VAL__1) ) : ( (I  <= __FN_FORSTART_VAL__1) && (I  >= __FN_FOREND_VAL__1) ) ; I  += (ushort)__FN_FORSTEP_VAL__1)
                 { 
                 __context__.SourceCodeLine = 433;
-                LOG( __context__, (CrestronString)"****** i ********", Functions.ItoA( (int)( I ) ) ) ; 
+                LOG( __context__, "****** i ********", Functions.ItoA( (int)( I ) ) ) ; 
                 __context__.SourceCodeLine = 434;
-                LOG( __context__, (CrestronString)"Name ", PRESETLIST [ (int) ( I ) ].SNAME ) ; 
+                LOG( __context__, "Name ", PRESETLIST [ I ].SNAME ) ; 
                 __context__.SourceCodeLine = 435;
-                LOG( __context__, (CrestronString)"Id ", Functions.ItoA( (int)( PRESETLIST[ I ].SID ) ) ) ; 
+                LOG( __context__, "Id ", Functions.ItoA( (int)( PRESETLIST[ I ].SID ) ) ) ; 
                 __context__.SourceCodeLine = 436;
-                LOG( __context__, (CrestronString)"Zone count ", Functions.ItoA( (int)( PRESETLIST[ I ].SZONECOUNT ) ) ) ; 
+                LOG( __context__, "Zone count ", Functions.ItoA( (int)( PRESETLIST[ I ].SZONECOUNT ) ) ) ; 
                 __context__.SourceCodeLine = 437;
                 ushort __FN_FORSTART_VAL__2 = (ushort) ( 1 ) ;
                 ushort __FN_FOREND_VAL__2 = (ushort) ( PRESETLIST[ I ].SZONECOUNT ) ;
@@ -35,7 +35,7 @@ namespace UserModule_QUABENOR
                 for ( J  = __FN_FORSTART_VAL__2; (__FN_FORSTEP_VAL__2 > 0)  ? ( (J  >= __FN_FORSTART_VAL__2) && (J  <= __FN_FOREND_VAL__2) ) : ( (J  <= __FN_FORSTART_VAL__2) && (J  >= __FN_FOREND_VAL__2) ) ; J  += (ushort)__FN_FORSTEP_VAL__2)
                     { 
                     __context__.SourceCodeLine = 438;
-                    LOG( __context__, (CrestronString)" **** Zones id = ", Functions.ItoA( (int)( PRESETLIST[ I ].SZONES[ J ] ) ) ) ; 
+                    LOG( __context__, " **** Zones id = ", Functions.ItoA( (int)( PRESETLIST[ I ].SZONES[ J ] ) ) ) ; 
                     __context__.SourceCodeLine = 437;
                     } 
                 
@@ -43,7 +43,7 @@ namespace UserModule_QUABENOR
                 } 
             
             __context__.SourceCodeLine = 440;
-            LOG( __context__, (CrestronString)"****** Preset END", (CrestronString)"******") ; 
+            LOG( __context__, "****** Preset END", "******") ; 
             
             }
             
@@ -61,11 +61,11 @@ namespace UserModule_QUABENOR
             for ( I  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (I  >= __FN_FORSTART_VAL__1) && (I  <= __FN_FOREND_VAL__1) ) : ( (I  <= __FN_FORSTART_VAL__1) && (I  >= __FN_FOREND_VAL__1) ) ; I  += (ushort)__FN_FORSTEP_VAL__1)
                 { 
                 __context__.SourceCodeLine = 448;
-                PRESETLIST [ (int) ( I ) ] . SNAME  .UpdateValue ( ""  ) ; 
+                PRESETLIST [ I ] . SNAME  .UpdateValue ( ""  ) ; 
                 __context__.SourceCodeLine = 449;
-                PRESETLIST [ (int) ( I ) ] . SID = (ushort) ( 0 ) ; 
+                PRESETLIST [ I ] . SID = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 450;
-                PRESETLIST [ (int) ( I ) ] . SSPHEREAVAILABLE = (ushort) ( 0 ) ; 
+                PRESETLIST [ I ] . SSPHEREAVAILABLE = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 451;
                 ushort __FN_FORSTART_VAL__2 = (ushort) ( 1 ) ;
                 ushort __FN_FOREND_VAL__2 = (ushort) ( 20 ) ;
@@ -73,12 +73,12 @@ namespace UserModule_QUABENOR
                 for ( J  = __FN_FORSTART_VAL__2; (__FN_FORSTEP_VAL__2 > 0)  ? ( (J  >= __FN_FORSTART_VAL__2) && (J  <= __FN_FOREND_VAL__2) ) : ( (J  <= __FN_FORSTART_VAL__2) && (J  >= __FN_FOREND_VAL__2) ) ; J  += (ushort)__FN_FORSTEP_VAL__2)
                     { 
                     __context__.SourceCodeLine = 452;
-                    PRESETLIST [ (int) ( I ) ] . SZONES [ (int) ( J ) ] = (ushort) ( 0 ) ; 
+                    PRESETLIST [ I ] . SZONES [ J ] = (ushort) ( 0 ) ; 
                     __context__.SourceCodeLine = 451;
                     } 
                 
                 __context__.SourceCodeLine = 453;
-                PRESETLIST [ (int) ( I ) ] . SZONECOUNT = (ushort) ( 0 ) ; 
+                PRESETLIST [ I ] . SZONECOUNT = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 446;
                 } 
             
@@ -99,31 +99,31 @@ namespace UserModule_QUABENOR
             for ( I  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (I  >= __FN_FORSTART_VAL__1) && (I  <= __FN_FOREND_VAL__1) ) : ( (I  <= __FN_FORSTART_VAL__1) && (I  >= __FN_FOREND_VAL__1) ) ; I  += (ushort)__FN_FORSTEP_VAL__1)
                 { 
                 __context__.SourceCodeLine = 463;
-                ZONELIST [ (int) ( I ) ] . SID = (ushort) ( 0 ) ; 
+                ZONELIST [ I ] . SID = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 464;
-                ZONELIST [ (int) ( I ) ] . SNAME  .UpdateValue ( ""  ) ; 
+                ZONELIST [ I ] . SNAME  .UpdateValue ( ""  ) ; 
                 __context__.SourceCodeLine = 465;
-                ZONELIST [ (int) ( I ) ] . SLAYOUT = (ushort) ( 0 ) ; 
+                ZONELIST [ I ] . SLAYOUT = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 466;
-                ZONELIST [ (int) ( I ) ] . SSPEAKERTYPE = (ushort) ( 0 ) ; 
+                ZONELIST [ I ] . SSPEAKERTYPE = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 467;
-                ZONELIST [ (int) ( I ) ] . SVOLUME = (short) ( 0 ) ; 
+                ZONELIST [ I ] . SVOLUME = (short) ( 0 ) ; 
                 __context__.SourceCodeLine = 468;
-                ZONELIST [ (int) ( I ) ] . SDELAY = (short) ( 0 ) ; 
+                ZONELIST [ I ] . SDELAY = (short) ( 0 ) ; 
                 __context__.SourceCodeLine = 469;
-                ZONELIST [ (int) ( I ) ] . SEQISON = (short) ( 0 ) ; 
+                ZONELIST [ I ] . SEQISON = (short) ( 0 ) ; 
                 __context__.SourceCodeLine = 470;
-                ZONELIST [ (int) ( I ) ] . SLIPSYNC = (short) ( 0 ) ; 
+                ZONELIST [ I ] . SLIPSYNC = (short) ( 0 ) ; 
                 __context__.SourceCodeLine = 471;
-                ZONELIST [ (int) ( I ) ] . SMODE = (short) ( 0 ) ; 
+                ZONELIST [ I ] . SMODE = (short) ( 0 ) ; 
                 __context__.SourceCodeLine = 472;
-                ZONELIST [ (int) ( I ) ] . SMUTED = (short) ( 0 ) ; 
+                ZONELIST [ I ] . SMUTED = (short) ( 0 ) ; 
                 __context__.SourceCodeLine = 473;
-                ZONELIST [ (int) ( I ) ] . SAVTYPE = (short) ( 0 ) ; 
+                ZONELIST [ I ] . SAVTYPE = (short) ( 0 ) ; 
                 __context__.SourceCodeLine = 474;
-                ZONELIST [ (int) ( I ) ] . SBASS = (short) ( 0 ) ; 
+                ZONELIST [ I ] . SBASS = (short) ( 0 ) ; 
                 __context__.SourceCodeLine = 475;
-                ZONELIST [ (int) ( I ) ] . STREBLE = (short) ( 0 ) ; 
+                ZONELIST [ I ] . STREBLE = (short) ( 0 ) ; 
                 __context__.SourceCodeLine = 461;
                 } 
             
@@ -144,13 +144,13 @@ namespace UserModule_QUABENOR
             for ( I  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (I  >= __FN_FORSTART_VAL__1) && (I  <= __FN_FOREND_VAL__1) ) : ( (I  <= __FN_FORSTART_VAL__1) && (I  >= __FN_FOREND_VAL__1) ) ; I  += (ushort)__FN_FORSTEP_VAL__1)
                 { 
                 __context__.SourceCodeLine = 484;
-                INPUTLIST [ (int) ( I ) ] . SID = (ushort) ( 0 ) ; 
+                INPUTLIST [ I ] . SID = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 485;
-                INPUTLIST [ (int) ( I ) ] . SNAME  .UpdateValue ( ""  ) ; 
+                INPUTLIST [ I ] . SNAME  .UpdateValue ( ""  ) ; 
                 __context__.SourceCodeLine = 486;
-                INPUTLIST [ (int) ( I ) ] . VIDEOID = (ushort) ( 0 ) ; 
+                INPUTLIST [ I ] . VIDEOID = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 487;
-                INPUTLIST [ (int) ( I ) ] . AUDIOID = (ushort) ( 0 ) ; 
+                INPUTLIST [ I ] . AUDIOID = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 482;
                 } 
             
@@ -171,9 +171,9 @@ namespace UserModule_QUABENOR
             for ( I  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (I  >= __FN_FORSTART_VAL__1) && (I  <= __FN_FOREND_VAL__1) ) : ( (I  <= __FN_FORSTART_VAL__1) && (I  >= __FN_FOREND_VAL__1) ) ; I  += (ushort)__FN_FORSTEP_VAL__1)
                 { 
                 __context__.SourceCodeLine = 496;
-                AUROPRESETLIST [ (int) ( I ) ] . SNAME  .UpdateValue ( ""  ) ; 
+                AUROPRESETLIST [ I ] . SNAME  .UpdateValue ( ""  ) ; 
                 __context__.SourceCodeLine = 497;
-                AUROPRESETLIST [ (int) ( I ) ] . SID = (ushort) ( 0 ) ; 
+                AUROPRESETLIST [ I ] . SID = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 494;
                 } 
             
@@ -194,9 +194,9 @@ namespace UserModule_QUABENOR
             for ( I  = __FN_FORSTART_VAL__1; (__FN_FORSTEP_VAL__1 > 0)  ? ( (I  >= __FN_FORSTART_VAL__1) && (I  <= __FN_FOREND_VAL__1) ) : ( (I  <= __FN_FORSTART_VAL__1) && (I  >= __FN_FOREND_VAL__1) ) ; I  += (ushort)__FN_FORSTEP_VAL__1)
                 { 
                 __context__.SourceCodeLine = 506;
-                SURROUNDMODELIST [ (int) ( I ) ] . SNAME  .UpdateValue ( ""  ) ; 
+                SURROUNDMODELIST [ I ] . SNAME  .UpdateValue ( ""  ) ; 
                 __context__.SourceCodeLine = 507;
-                SURROUNDMODELIST [ (int) ( I ) ] . SID = (ushort) ( 0 ) ; 
+                SURROUNDMODELIST [ I ] . SID = (ushort) ( 0 ) ; 
                 __context__.SourceCodeLine = 504;
                 } 
             
@@ -212,7 +212,7 @@ namespace UserModule_QUABENOR
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( I > 22 ))  ) ) 
                 { 
                 __context__.SourceCodeLine = 519;
-                ERROR( __context__, (CrestronString)"Could not find AV name for index: ", Functions.ItoA( (int)( I ) ) ) ; 
+                ERROR( __context__, "Could not find AV name for index: ", Functions.ItoA( (int)( I ) ) ) ; 
                 __context__.SourceCodeLine = 520;
                 return (CrestronString)("");
                 } 
@@ -244,7 +244,7 @@ namespace UserModule_QUABENOR
                 } 
             
             __context__.SourceCodeLine = 535;
-            return (short)( (short) ( RETVAL )) ;
+            return (short)( RETVAL ) ;
             
             }
             
@@ -298,7 +298,7 @@ namespace UserModule_QUABENOR
                 } 
             
             __context__.SourceCodeLine = 563;
-            return (ushort)( (ushort) ( 0 )) ;
+            return (ushort)( 0) ;
             
             }
             
@@ -347,7 +347,7 @@ namespace UserModule_QUABENOR
             if ( Functions.TestForTrue  ( ( Functions.Not( CONNECTED  .Value ))  ) ) 
                 { 
                 __context__.SourceCodeLine = 591;
-                ERROR( __context__, (CrestronString)"Socket is not connected. Could not send", TOSEND) ; 
+                ERROR( __context__, "Socket is not connected. Could not send", TOSEND) ; 
                 __context__.SourceCodeLine = 592;
                 SENDMUTEX  .ReleaseMutex (  ) ; 
                 __context__.SourceCodeLine = 593;
@@ -362,7 +362,7 @@ namespace UserModule_QUABENOR
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt( !( Functions.TestForTrue( Functions.BoolToInt( RETVAL == 0 )) ) ))  ) ) 
                 { 
                 __context__.SourceCodeLine = 599;
-                ERROR( __context__, (CrestronString)"could not send data. Send Error:", Functions.ItoA( (int)RETVAL ) ) ; 
+                ERROR( __context__, "could not send data. Send Error:", Functions.ItoA( (int)RETVAL ) ) ; 
                 __context__.SourceCodeLine = 600;
                 SENDMUTEX  .ReleaseMutex (  ) ; 
                 __context__.SourceCodeLine = 601;
@@ -401,7 +401,7 @@ namespace UserModule_QUABENOR
             if ( Functions.TestForTrue  ( ( Functions.Not( INDEX ))  ) ) 
                 { 
                 __context__.SourceCodeLine = 619;
-                ERROR( __context__, (CrestronString)"Preset Zone selected is 0", (CrestronString)"") ; 
+                ERROR( __context__, "Preset Zone selected is 0", "") ; 
                 __context__.SourceCodeLine = 620;
                 return ; 
                 } 
@@ -427,7 +427,7 @@ namespace UserModule_QUABENOR
             if ( Functions.TestForTrue  ( ( Functions.Not( PRESETZONESEL ))  ) ) 
                 { 
                 __context__.SourceCodeLine = 634;
-                ERROR( __context__, (CrestronString)"Preset Zone selected is 0", (CrestronString)"") ; 
+                ERROR( __context__, "Preset Zone selected is 0", "") ; 
                 __context__.SourceCodeLine = 635;
                 return ; 
                 } 
@@ -453,7 +453,7 @@ namespace UserModule_QUABENOR
             if ( Functions.TestForTrue  ( ( Functions.Not( PRESETZONESEL ))  ) ) 
                 { 
                 __context__.SourceCodeLine = 649;
-                ERROR( __context__, (CrestronString)"Preset Zone selected is 0", (CrestronString)"") ; 
+                ERROR( __context__, "Preset Zone selected is 0", "") ; 
                 __context__.SourceCodeLine = 650;
                 return ; 
                 } 
@@ -531,7 +531,7 @@ namespace UserModule_QUABENOR
             if ( Functions.TestForTrue  ( ( Functions.BoolToInt( Functions.Length( DELIM ) > 100 ))  ) ) 
                 { 
                 __context__.SourceCodeLine = 697;
-                ERROR( __context__, (CrestronString)"RWD buffer size exceeds the temp string size", Functions.ItoA( (int)( Functions.Length( DELIM ) ) )) ; 
+                ERROR( __context__, "RWD buffer size exceeds the temp string size", Functions.ItoA( (int)( Functions.Length( DELIM ) ) )) ; 
                 __context__.SourceCodeLine = 698;
                 return (CrestronString)( DATA) ;
                 } 
@@ -565,19 +565,19 @@ namespace UserModule_QUABENOR
             __context__.SourceCodeLine = 717;
             BUFFER  .UpdateValue ( Functions.Remove ( "[\"" , TOPROCESS )  ) ; 
             __context__.SourceCodeLine = 718;
-            INPUTLIST [ INPUTCOUNT.Value] . SNAME  .UpdateValue ( REMOVEWITHOUTDELIMITER (  __context__ , (CrestronString)"\"," , TOPROCESS ) ) ; 
+            INPUTLIST [ INPUTCOUNT.Value] . SNAME  .UpdateValue ( REMOVEWITHOUTDELIMITER (  __context__ , "\"," , TOPROCESS ) ) ; 
             __context__.SourceCodeLine = 719;
-            INPUTLIST [ INPUTCOUNT.Value] . SID = (ushort) ( GETSIGNEDINTEGER( __context__ , REMOVEWITHOUTDELIMITER (  __context__ , (CrestronString)"," , TOPROCESS ) ) ) ; 
+            INPUTLIST [ INPUTCOUNT.Value] . SID = (ushort) ( GETSIGNEDINTEGER( __context__ , REMOVEWITHOUTDELIMITER (  __context__ , "," , TOPROCESS ) ) ) ; 
             __context__.SourceCodeLine = 720;
-            INPUTLIST [ INPUTCOUNT.Value] . VIDEOID = (ushort) ( GETSIGNEDINTEGER( __context__ , REMOVEWITHOUTDELIMITER (  __context__ , (CrestronString)"," , TOPROCESS ) ) ) ; 
+            INPUTLIST [ INPUTCOUNT.Value] . VIDEOID = (ushort) ( GETSIGNEDINTEGER( __context__ , REMOVEWITHOUTDELIMITER (  __context__ , "," , TOPROCESS ) ) ) ; 
             __context__.SourceCodeLine = 721;
-            INPUTLIST [ INPUTCOUNT.Value] . AUDIOID = (ushort) ( GETSIGNEDINTEGER( __context__ , REMOVEWITHOUTDELIMITER (  __context__ , (CrestronString)"," , TOPROCESS ) ) ) ; 
+            INPUTLIST [ INPUTCOUNT.Value] . AUDIOID = (ushort) ( GETSIGNEDINTEGER( __context__ , REMOVEWITHOUTDELIMITER (  __context__ , "," , TOPROCESS ) ) ) ; 
             __context__.SourceCodeLine = 723;
-            ((CrestronString)INPUTLISTNAME[ INPUTCOUNT.Value ]) .UpdateValue ( INPUTLIST [ INPUTCOUNT.Value] . SNAME  ) ; 
+            INPUTLISTNAME[ INPUTCOUNT.Value ] .UpdateValue ( INPUTLIST [ INPUTCOUNT.Value] . SNAME  ) ; 
             __context__.SourceCodeLine = 724;
-            ((CrestronString)VIDEOINPUTIDLIST[ INPUTCOUNT.Value ]) .UpdateValue ( GETAVTYPENAME (  __context__ , (ushort)( INPUTLIST[ INPUTCOUNT.Value ].VIDEOID ) ) ) ; 
+            VIDEOINPUTIDLIST[ INPUTCOUNT.Value ] .UpdateValue ( GETAVTYPENAME (  __context__ , (ushort)( INPUTLIST[ INPUTCOUNT.Value ].VIDEOID ) ) ) ; 
             __context__.SourceCodeLine = 725;
-            ((CrestronString)AUDIOINPUTIDLIST[ INPUTCOUNT.Value ]) .UpdateValue ( GETAVTYPENAME (  __context__ , (ushort)( INPUTLIST[ INPUTCOUNT.Value ].AUDIOID ) ) ) ; 
+            AUDIOINPUTIDLIST[ INPUTCOUNT.Value ] .UpdateValue ( GETAVTYPENAME (  __context__ , (ushort)( INPUTLIST[ INPUTCOUNT.Value ].AUDIOID ) ) ) ; 
             
             }
             
@@ -603,7 +603,7 @@ namespace UserModule_QUABENOR
                 } 
             
             __context__.SourceCodeLine = 735;
-            return (ushort)( (ushort) ( 0 )) ;
+            return (ushort)( 0) ;
             
             }
             
