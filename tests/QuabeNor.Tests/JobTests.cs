@@ -1,4 +1,4 @@
-// One short test for each job in JOBS.md, driven through the module's own signals and the processor's lines.
+// One short test for each of the module's jobs, driven through its own signals and the processor's lines.
 using Xunit;
 
 namespace QuabeNor.Tests
