@@ -119,10 +119,10 @@ namespace UserModule_QUABENOR
                                     ACTIVEINPUTINDEX  .Value = (ushort) ( DATANUMBER ) ; 
                                     __context__.SourceCodeLine = 1102;
                                     CURRENTINPUTVIDEO  .UpdateValue ( GETAVTYPENAME (  __context__ , (ushort)( INPUTLIST[ DATANUMBER ].VIDEOID ) )  ) ; 
+                                    __context__.SourceCodeLine = 1103;
+                                    CURRENTINPUTAUDIO  .UpdateValue ( GETAVTYPENAME (  __context__ , (ushort)( INPUTLIST[ DATANUMBER ].AUDIOID ) )  ) ; 
                                     }
                                 
-                                __context__.SourceCodeLine = 1103;
-                                CURRENTINPUTAUDIO  .UpdateValue ( GETAVTYPENAME (  __context__ , (ushort)( INPUTLIST[ DATANUMBER ].AUDIOID ) )  ) ; 
                                 }
                             
                             else 
