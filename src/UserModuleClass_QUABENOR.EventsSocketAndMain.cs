@@ -597,11 +597,11 @@ object CLIENT_OnSocketReceive_75 ( Object __Info__ )
         if ( Functions.TestForTrue  ( ( Functions.BoolToInt ( Functions.Length( INPUTBUFFER ) + Functions.Length( CLIENT .SocketRxBuf ) > 9216 ))  ) ) 
             { 
             __context__.SourceCodeLine = 1526;
-            Functions.ClearBuffer ( INPUTBUFFER ) ; 
-            __context__.SourceCodeLine = 1527;
-            INPUTBUFFER  .UpdateValue ( CLIENT  .SocketRxBuf  ) ; 
-            __context__.SourceCodeLine = 1528;
             ERROR (  __context__ , "Clearing buffer to avoid overflow. Required minimum length:", Functions.ItoA( (int)( Functions.Length( INPUTBUFFER ) + Functions.Length( CLIENT .SocketRxBuf ) ) )) ; 
+            __context__.SourceCodeLine = 1527;
+            Functions.ClearBuffer ( INPUTBUFFER ) ; 
+            __context__.SourceCodeLine = 1528;
+            INPUTBUFFER  .UpdateValue ( CLIENT  .SocketRxBuf  ) ; 
             }
         
         else 

@@ -1,4 +1,5 @@
 // One short test for each of the module's jobs, driven through its own signals and the processor's lines.
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace QuabeNor.Tests
@@ -141,6 +142,9 @@ namespace QuabeNor.Tests
                 rig.Expect("ssp.input.[5]");
                 rig.Processor("ssp.input.[2]");
                 Rig.Until(() => rig.Analog("ACTIVEINPUTINDEX") == 2);
+                Assert.Equal("HDMI2", rig.Serial("CURRENTINPUTVIDEO"));
+                Assert.Equal("OPTICAL1", rig.Serial("CURRENTINPUTAUDIO"));
+                rig.Handled("ssp.input.[99]");
                 Assert.Equal("HDMI2", rig.Serial("CURRENTINPUTVIDEO"));
                 Assert.Equal("OPTICAL1", rig.Serial("CURRENTINPUTAUDIO"));
             }
@@ -362,6 +366,10 @@ namespace QuabeNor.Tests
                 rig.Processor("ssp.vol.[-5] error: out of range", "ssp.vol.[-6]");
                 Rig.Until(() => rig.Analog("VOLUMEVALUE") == -6);
                 Assert.Contains("[QualeNix-Error]: Received Error: ssp.vol.[-5] error: out of range", rig.Trace);
+                // More than the 9216 bytes the buffer holds, read at most 4096 at a time: the trace gives the size that overflowed.
+                rig.Handled(new string('x', 9500));
+                Match required = Regex.Match(rig.Trace, "Required minimum length: ([0-9]+)");
+                Assert.True(int.Parse(required.Groups[1].Value) > 9216, required.Value);
             }
         }
     }
